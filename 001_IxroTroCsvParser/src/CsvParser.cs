@@ -167,9 +167,9 @@ namespace IxroTro.CsvParser
 			int ch;
 
 
-			// In this mode the field ends only at a quote followed by a comma, so a quote before a
-			// line break or end of input is kept as text.
-			while( ( ch = reader.Read() ) == '"' && reader.Peek() != ',' )
+			// In this mode the field ends only at a quote followed by a comma, a line break or end
+			// of input; any other quote is kept as text.
+			while( ( ch = reader.Read() ) == '"' && reader.Peek() != ',' && reader.Peek() != '\n' && reader.Peek() != -1 )
 			{
 				sb.Append( (char)ch );
 				parseSubField( reader, sb );
@@ -197,8 +197,7 @@ namespace IxroTro.CsvParser
 		}
 
 		/// <summary>
-		/// Spaces inside the field are kept; trailing ones are taken off later by
-		/// parseOptionalSpaces.
+		/// Spaces inside the field are kept; trailing ones are taken off here.
 		/// </summary>
 		private bool parseSimpleField( ICharTokenizer reader, out string field )
 		{
@@ -221,7 +220,7 @@ namespace IxroTro.CsvParser
 			reader.Unread( ch );
 
 			if( gotone )
-				field = sb.ToString();
+				field = sb.ToString().TrimEnd( ' ', '\t' );
 			else
 				field = null;
 

@@ -15,8 +15,8 @@ namespace IxroTro.CsvParser
 		}
 
 		/// <summary>
-		/// With the flag set, a quote inside a quoted field is kept as text unless a comma follows
-		/// it.
+		/// With the flag set, a quote inside a quoted field is kept as text unless a comma, a line
+		/// break or the end of the line follows it.
 		/// </summary>
 		public static List<string> ParseLine( string line, bool useUnEscapedDoubleQuotesHack )
 		{

@@ -16,13 +16,15 @@ namespace IxroTro.WebTools
         public void Load(string input)
         {
             // Each line holds phrase, impressions and clicks, separated by tabs. A trailing '\r'
-            // is removed by the Trim. Missing columns count as 0, and a value that is not a number
-            // makes double.Parse throw.
+            // is removed by the Trim. Blank lines are skipped. Missing columns count as 0, and a
+            // value that is not a number makes double.Parse throw.
             string[] lines = input.Split('\n');
             foreach(string line in lines)
             {
                 string[] values = line.Trim().Split('\t');
                 string phrase = values[0].Trim();
+                if(phrase.Length == 0)
+                    continue;
                 double impressions = 0;
                 if(values.Count() >= 2)
                     impressions = double.Parse(values[1].Trim());

@@ -6,7 +6,6 @@ using IxroTro.CsvParser;
 using System.Web;
 using System.Text.RegularExpressions;
 using IxroTro.WebTools.ServerScripts;
-using DevExpress.Utils;
 
 namespace IxroTro.WebTools.Forms
 {
