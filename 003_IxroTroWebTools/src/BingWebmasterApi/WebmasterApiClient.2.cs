@@ -9,6 +9,29 @@ namespace IxroTro.WebTools.BingWebmasterApi
 
     public partial class WebmasterApiClient : System.ServiceModel.ClientBase<IWebmasterApi>, IWebmasterApi {
         
+        private System.EventHandler<GetPageStatsCompletedEventArgs> jf;
+        private System.EventHandler<GetQueryPageDetailStatsCompletedEventArgs> jg;
+        private System.EventHandler<GetQueryPageStatsCompletedEventArgs> jh;
+        private System.EventHandler<GetQueryParametersCompletedEventArgs> ji;
+        private System.EventHandler<GetQueryStatsCompletedEventArgs> jj;
+        private System.EventHandler<GetQueryTrafficStatsCompletedEventArgs> jk;
+        private System.EventHandler<GetRankAndTrafficStatsCompletedEventArgs> jl;
+        private System.EventHandler<GetRelatedKeywordsCompletedEventArgs> jm;
+        private System.EventHandler<GetSiteMovesCompletedEventArgs> jn;
+        private System.EventHandler<GetSiteRolesCompletedEventArgs> jo;
+        private System.EventHandler<GetUrlInfoCompletedEventArgs> jp;
+        private System.EventHandler<GetUrlLinksCompletedEventArgs> jq;
+        private System.EventHandler<GetUrlSubmissionQuotaCompletedEventArgs> jr;
+        private System.EventHandler<GetUrlTrafficInfoCompletedEventArgs> js;
+        private System.EventHandler<GetUserSitesCompletedEventArgs> jt;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ju;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> jv;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> jw;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> jx;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> jy;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> jz;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ka;
+        
         /// <summary>
         /// Subscriptions use a lock-free compare-and-swap loop instead of a lock, so any thread can
         /// add or remove a handler while a request completes on another thread. No subscriber is

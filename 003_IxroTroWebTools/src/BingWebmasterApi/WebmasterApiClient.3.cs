@@ -3,8 +3,6 @@
 namespace IxroTro.WebTools.BingWebmasterApi {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class WebmasterApiClient : System.ServiceModel.ClientBase<IxroTro.WebTools.BingWebmasterApi.IWebmasterApi>, IxroTro.WebTools.BingWebmasterApi.IWebmasterApi {
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SaveCrawlSettingsCompleted;
@@ -250,9 +248,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnAddSiteCompleted(object state) {
-            if ((this.AddSiteCompleted != null)) {
+            if ((this.ig != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddSiteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ig(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -304,9 +302,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnAddSiteRolesCompleted(object state) {
-            if ((this.AddSiteRolesCompleted != null)) {
+            if ((this.ih != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddSiteRolesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ih(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -360,9 +358,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnEnableDisableQueryParameterCompleted(object state) {
-            if ((this.EnableDisableQueryParameterCompleted != null)) {
+            if ((this.ii != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.EnableDisableQueryParameterCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ii(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -412,9 +410,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnFetchUrlCompleted(object state) {
-            if ((this.FetchUrlCompleted != null)) {
+            if ((this.ij != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchUrlCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ij(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

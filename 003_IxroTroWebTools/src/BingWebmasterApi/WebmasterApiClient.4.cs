@@ -41,14 +41,14 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// without notice.
         /// </summary>
         private void OnGetBlockedUrlsCompleted(object state) {
-            if ((this.GetBlockedUrlsCompleted != null)) {
+            if ((this.ik != null)) {
                 // The cast holds because only InvokeAsync posts this callback, and it always
                 // passes this args type.
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
                 // A fault or channel failure arrives here in e.Error rather than being thrown, and
                 // e.Cancelled reports cancellation. e.Results is the one-element array from
                 // OnEndGetBlockedUrls.
-                this.GetBlockedUrlsCompleted(this, new GetBlockedUrlsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ik(this, new GetBlockedUrlsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// error are discarded.
         /// </summary>
         private void OnGetChildrenUrlInfoCompleted(object state) {
-            if ((this.GetChildrenUrlInfoCompleted != null)) {
+            if ((this.il != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetChildrenUrlInfoCompleted(this, new GetChildrenUrlInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.il(this, new GetChildrenUrlInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// dropped.
         /// </summary>
         private void OnGetChildrenUrlTrafficInfoCompleted(object state) {
-            if ((this.GetChildrenUrlTrafficInfoCompleted != null)) {
+            if ((this.im != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetChildrenUrlTrafficInfoCompleted(this, new GetChildrenUrlTrafficInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.im(this, new GetChildrenUrlTrafficInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -285,9 +285,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// attached.
         /// </summary>
         private void OnGetCountryRegionSettingsCompleted(object state) {
-            if ((this.GetCountryRegionSettingsCompleted != null)) {
+            if ((this.io != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetCountryRegionSettingsCompleted(this, new GetCountryRegionSettingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.io(this, new GetCountryRegionSettingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -348,9 +348,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Without a subscriber on GetCrawlIssuesCompleted, the result and any error are lost.
         /// </summary>
         private void OnGetCrawlIssuesCompleted(object state) {
-            if ((this.GetCrawlIssuesCompleted != null)) {
+            if ((this.iq != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetCrawlIssuesCompleted(this, new GetCrawlIssuesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.iq(this, new GetCrawlIssuesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Errors come through e.Error, and nothing is raised when there is no handler.
         /// </summary>
         private void OnGetCrawlSettingsCompleted(object state) {
-            if ((this.GetCrawlSettingsCompleted != null)) {
+            if ((this.ir != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetCrawlSettingsCompleted(this, new GetCrawlSettingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ir(this, new GetCrawlSettingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -473,9 +473,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Without a handler on GetCrawlStatsCompleted, the reply and any error are discarded.
         /// </summary>
         private void OnGetCrawlStatsCompleted(object state) {
-            if ((this.GetCrawlStatsCompleted != null)) {
+            if ((this.it != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetCrawlStatsCompleted(this, new GetCrawlStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.it(this, new GetCrawlStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Errors arrive through e.Error, and nothing is raised when no handler is attached.
         /// </summary>
         private void OnGetDeepLinkCompleted(object state) {
-            if ((this.GetDeepLinkCompleted != null)) {
+            if ((this.iu != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetDeepLinkCompleted(this, new GetDeepLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.iu(this, new GetDeepLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -595,9 +595,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Without a subscriber on GetDeepLinkAlgoUrlsCompleted, the result and any error are lost.
         /// </summary>
         private void OnGetDeepLinkAlgoUrlsCompleted(object state) {
-            if ((this.GetDeepLinkAlgoUrlsCompleted != null)) {
+            if ((this.iv != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetDeepLinkAlgoUrlsCompleted(this, new GetDeepLinkAlgoUrlsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.iv(this, new GetDeepLinkAlgoUrlsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -654,9 +654,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Errors reach the handler through e.Error, and nothing is raised without a handler.
         /// </summary>
         private void OnGetDisavowedLinksCompleted(object state) {
-            if ((this.GetDisavowedLinksCompleted != null)) {
+            if ((this.iw != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetDisavowedLinksCompleted(this, new GetDisavowedLinksCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.iw(this, new GetDisavowedLinksCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -715,9 +715,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Without a handler on GetFeedDetailsCompleted, the reply and any error are dropped.
         /// </summary>
         private void OnGetFeedDetailsCompleted(object state) {
-            if ((this.GetFeedDetailsCompleted != null)) {
+            if ((this.ix != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetFeedDetailsCompleted(this, new GetFeedDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ix(this, new GetFeedDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -27,12 +27,12 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// error are dropped without notice.
         /// </summary>
         private void OnGetFeedsCompleted(object state) {
-            if ((this.GetFeedsCompleted != null)) {
+            if ((this.iy != null)) {
                 // state is the InvokeAsyncCompletedEventArgs that ClientBase builds. A fault or
                 // communication failure from the begin or end step arrives in e.Error instead of
                 // being thrown here.
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetFeedsCompleted(this, new GetFeedsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.iy(this, new GetFeedsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <summary>
@@ -109,9 +109,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// and any error are discarded.
         /// </summary>
         private void OnGetFetchedUrlDetailsCompleted(object state) {
-            if ((this.GetFetchedUrlDetailsCompleted != null)) {
+            if ((this.iz != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetFetchedUrlDetailsCompleted(this, new GetFetchedUrlDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.iz(this, new GetFetchedUrlDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <summary>
@@ -172,9 +172,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Nothing is thrown on this path.
         /// </summary>
         private void OnGetFetchedUrlsCompleted(object state) {
-            if ((this.GetFetchedUrlsCompleted != null)) {
+            if ((this.ja != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetFetchedUrlsCompleted(this, new GetFetchedUrlsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ja(this, new GetFetchedUrlsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetFetchedUrlsAsync(string siteUrl) {
@@ -238,9 +238,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// collected.
         /// </summary>
         private void OnGetKeywordCompleted(object state) {
-            if ((this.GetKeywordCompleted != null)) {
+            if ((this.jb != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetKeywordCompleted(this, new GetKeywordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jb(this, new GetKeywordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetKeywordAsync(string q, string country, string language, System.DateTime startDate, System.DateTime endDate) {
@@ -303,9 +303,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
                     retVal};
         }
         private void OnGetKeywordStatsCompleted(object state) {
-            if ((this.GetKeywordStatsCompleted != null)) {
+            if ((this.jc != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetKeywordStatsCompleted(this, new GetKeywordStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jc(this, new GetKeywordStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetKeywordStatsAsync(string q, string country, string language) {
@@ -365,9 +365,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
                     retVal};
         }
         private void OnGetLinkCountsCompleted(object state) {
-            if ((this.GetLinkCountsCompleted != null)) {
+            if ((this.jd != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetLinkCountsCompleted(this, new GetLinkCountsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jd(this, new GetLinkCountsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetLinkCountsAsync(string siteUrl, short page) {
@@ -424,9 +424,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
                     retVal};
         }
         private void OnGetPageQueryStatsCompleted(object state) {
-            if ((this.GetPageQueryStatsCompleted != null)) {
+            if ((this.je != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetPageQueryStatsCompleted(this, new GetPageQueryStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.je(this, new GetPageQueryStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetPageQueryStatsAsync(string siteUrl, string page) {
@@ -480,9 +480,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// lost.
         /// </summary>
         private void OnGetPageStatsCompleted(object state) {
-            if ((this.GetPageStatsCompleted != null)) {
+            if ((this.jf != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetPageStatsCompleted(this, new GetPageStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jf(this, new GetPageStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetPageStatsAsync(string siteUrl) {
@@ -538,9 +538,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
                     retVal};
         }
         private void OnGetQueryPageDetailStatsCompleted(object state) {
-            if ((this.GetQueryPageDetailStatsCompleted != null)) {
+            if ((this.jg != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetQueryPageDetailStatsCompleted(this, new GetQueryPageDetailStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jg(this, new GetQueryPageDetailStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetQueryPageDetailStatsAsync(string siteUrl, string query, string page) {
@@ -596,9 +596,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Error, Cancelled and UserState are forwarded unchanged from the InvokeAsync completion.
         /// </summary>
         private void OnGetQueryPageStatsCompleted(object state) {
-            if ((this.GetQueryPageStatsCompleted != null)) {
+            if ((this.jh != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetQueryPageStatsCompleted(this, new GetQueryPageStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jh(this, new GetQueryPageStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetQueryPageStatsAsync(string siteUrl, string query) {
@@ -653,9 +653,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// discarded.
         /// </summary>
         private void OnGetQueryParametersCompleted(object state) {
-            if ((this.GetQueryParametersCompleted != null)) {
+            if ((this.ji != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetQueryParametersCompleted(this, new GetQueryParametersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ji(this, new GetQueryParametersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetQueryParametersAsync(string siteUrl) {
@@ -711,9 +711,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// reading the result.
         /// </summary>
         private void OnGetQueryStatsCompleted(object state) {
-            if ((this.GetQueryStatsCompleted != null)) {
+            if ((this.jj != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetQueryStatsCompleted(this, new GetQueryStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jj(this, new GetQueryStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <summary>

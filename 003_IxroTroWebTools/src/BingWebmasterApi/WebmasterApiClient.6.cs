@@ -7,8 +7,6 @@ namespace IxroTro.WebTools.BingWebmasterApi {
     using System;
     using System.Xml.Serialization;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class WebmasterApiClient : System.ServiceModel.ClientBase<IWebmasterApi>, IWebmasterApi {
         public void GetQueryStatsAsync(string siteUrl, object userState) {
             if ((this.onBeginGetQueryStatsDelegate == null)) {
@@ -51,9 +49,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetQueryTrafficStatsCompleted(object state) {
-            if ((this.GetQueryTrafficStatsCompleted != null)) {
+            if ((this.jk != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetQueryTrafficStatsCompleted(this, new GetQueryTrafficStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jk(this, new GetQueryTrafficStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -102,9 +100,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetRankAndTrafficStatsCompleted(object state) {
-            if ((this.GetRankAndTrafficStatsCompleted != null)) {
+            if ((this.jl != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetRankAndTrafficStatsCompleted(this, new GetRankAndTrafficStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jl(this, new GetRankAndTrafficStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -156,9 +154,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetRelatedKeywordsCompleted(object state) {
-            if ((this.GetRelatedKeywordsCompleted != null)) {
+            if ((this.jm != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetRelatedKeywordsCompleted(this, new GetRelatedKeywordsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jm(this, new GetRelatedKeywordsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -210,9 +208,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetSiteMovesCompleted(object state) {
-            if ((this.GetSiteMovesCompleted != null)) {
+            if ((this.jn != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetSiteMovesCompleted(this, new GetSiteMovesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jn(this, new GetSiteMovesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -261,9 +259,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetSiteRolesCompleted(object state) {
-            if ((this.GetSiteRolesCompleted != null)) {
+            if ((this.jo != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetSiteRolesCompleted(this, new GetSiteRolesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jo(this, new GetSiteRolesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -313,9 +311,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetUrlInfoCompleted(object state) {
-            if ((this.GetUrlInfoCompleted != null)) {
+            if ((this.jp != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUrlInfoCompleted(this, new GetUrlInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jp(this, new GetUrlInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -366,9 +364,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetUrlLinksCompleted(object state) {
-            if ((this.GetUrlLinksCompleted != null)) {
+            if ((this.jq != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUrlLinksCompleted(this, new GetUrlLinksCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jq(this, new GetUrlLinksCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -418,9 +416,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetUrlSubmissionQuotaCompleted(object state) {
-            if ((this.GetUrlSubmissionQuotaCompleted != null)) {
+            if ((this.jr != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUrlSubmissionQuotaCompleted(this, new GetUrlSubmissionQuotaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jr(this, new GetUrlSubmissionQuotaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -469,9 +467,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetUrlTrafficInfoCompleted(object state) {
-            if ((this.GetUrlTrafficInfoCompleted != null)) {
+            if ((this.js != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUrlTrafficInfoCompleted(this, new GetUrlTrafficInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.js(this, new GetUrlTrafficInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -519,9 +517,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetUserSitesCompleted(object state) {
-            if ((this.GetUserSitesCompleted != null)) {
+            if ((this.jt != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUserSitesCompleted(this, new GetUserSitesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jt(this, new GetUserSitesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -568,9 +566,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnRemoveBlockedUrlCompleted(object state) {
-            if ((this.RemoveBlockedUrlCompleted != null)) {
+            if ((this.ju != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.RemoveBlockedUrlCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ju(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

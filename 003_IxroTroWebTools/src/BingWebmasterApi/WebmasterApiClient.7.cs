@@ -2,8 +2,6 @@ using System;
 
 namespace IxroTro.WebTools.BingWebmasterApi
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WebmasterApiClient : System.ServiceModel.ClientBase<IWebmasterApi>, IWebmasterApi
     {
         public void RemoveBlockedUrlAsync(string siteUrl, BlockedUrl blockedUrl, object userState)
@@ -57,10 +55,10 @@ namespace IxroTro.WebTools.BingWebmasterApi
         
         private void OnRemoveCountryRegionSettingsCompleted(object state)
         {
-            if ((this.RemoveCountryRegionSettingsCompleted != null))
+            if ((this.jv != null))
             {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.RemoveCountryRegionSettingsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.jv(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -121,10 +119,10 @@ namespace IxroTro.WebTools.BingWebmasterApi
         
         private void OnRemoveDisavowLinkCompleted(object state)
         {
-            if ((this.RemoveDisavowLinkCompleted != null))
+            if ((this.jw != null))
             {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.RemoveDisavowLinkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.jw(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -185,10 +183,10 @@ namespace IxroTro.WebTools.BingWebmasterApi
         
         private void OnRemoveFeedCompleted(object state)
         {
-            if ((this.RemoveFeedCompleted != null))
+            if ((this.jx != null))
             {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.RemoveFeedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.jx(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -248,10 +246,10 @@ namespace IxroTro.WebTools.BingWebmasterApi
         
         private void OnRemoveQueryParameterCompleted(object state)
         {
-            if ((this.RemoveQueryParameterCompleted != null))
+            if ((this.jy != null))
             {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.RemoveQueryParameterCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.jy(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -310,10 +308,10 @@ namespace IxroTro.WebTools.BingWebmasterApi
         
         private void OnRemoveSiteCompleted(object state)
         {
-            if ((this.RemoveSiteCompleted != null))
+            if ((this.jz != null))
             {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.RemoveSiteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.jz(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -372,10 +370,10 @@ namespace IxroTro.WebTools.BingWebmasterApi
         
         private void OnRemoveSiteRoleCompleted(object state)
         {
-            if ((this.RemoveSiteRoleCompleted != null))
+            if ((this.ka != null))
             {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.RemoveSiteRoleCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ka(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,6 +1,29 @@
 namespace IxroTro.WebTools.BingWebmasterApi {
     public partial class WebmasterApiClient : System.ServiceModel.ClientBase<IWebmasterApi>, IWebmasterApi {
         
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ig;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ih;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ii;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ij;
+        private System.EventHandler<GetBlockedUrlsCompletedEventArgs> ik;
+        private System.EventHandler<GetChildrenUrlInfoCompletedEventArgs> il;
+        private System.EventHandler<GetChildrenUrlTrafficInfoCompletedEventArgs> im;
+        private System.EventHandler<GetCountryRegionSettingsCompletedEventArgs> io;
+        private System.EventHandler<GetCrawlIssuesCompletedEventArgs> iq;
+        private System.EventHandler<GetCrawlSettingsCompletedEventArgs> ir;
+        private System.EventHandler<GetCrawlStatsCompletedEventArgs> it;
+        private System.EventHandler<GetDeepLinkCompletedEventArgs> iu;
+        private System.EventHandler<GetDeepLinkAlgoUrlsCompletedEventArgs> iv;
+        private System.EventHandler<GetDisavowedLinksCompletedEventArgs> iw;
+        private System.EventHandler<GetFeedDetailsCompletedEventArgs> ix;
+        private System.EventHandler<GetFeedsCompletedEventArgs> iy;
+        private System.EventHandler<GetFetchedUrlDetailsCompletedEventArgs> iz;
+        private System.EventHandler<GetFetchedUrlsCompletedEventArgs> ja;
+        private System.EventHandler<GetKeywordCompletedEventArgs> jb;
+        private System.EventHandler<GetKeywordStatsCompletedEventArgs> jc;
+        private System.EventHandler<GetLinkCountsCompletedEventArgs> jd;
+        private System.EventHandler<GetPageQueryStatsCompletedEventArgs> je;
+        
         /// <remarks/>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> AddSiteCompleted {
             // Lock-free add: the handler list lives in ig, and a new list replaces it only if no
