@@ -220,7 +220,7 @@ namespace IxroTro.WebRequester
                     // The kicker timer is created once and then kept for the life of the instance.
                     if (_ProgressHandlerKickerTimer == null)
                     {
-                        _ProgressHandlerKickerTimer = new Timer(new TimerCallback(TimerProgressHandler), null, _TimoutInfinite, _KickerWait);
+                        _ProgressHandlerKickerTimer = new Timer(new TimerCallback(TimerProgressHandler), null, _KickerWait, _KickerWait);
                     }
                 }
             }
@@ -486,7 +486,7 @@ namespace IxroTro.WebRequester
                             // The first request to reach a host whose robots.txt has not been
                             // requested fetches it first. That request's own page fetch continues
                             // from the robots callback or the robots timeout.
-                            if (webRequestDetails.Host.HonourRobotsTxt && webRequestDetails.HonourRobotsTxt && webRequestDetails.Host.RobotsTxtStatus == RobotsTxtStatus.NotRequested)
+                            if (webRequestDetails.Host.HonourRobotsTxt && webRequestDetails.HonourRobotsTxt && webRequestDetails.Host.RobotsTxtStatus == RobotsTxtStatus.Unknown)
                             { BeginGetRobotsTxt(webRequestDetails); }
                             else
                             { BeginGetResponse(webRequestDetails); }
@@ -822,6 +822,10 @@ namespace IxroTro.WebRequester
                     webRequestDetails.Status = WebRequestStatus.Aborted;
                     return;
                 }
+                // A page that the host's robots.txt disallows is not fetched; the catch below ends it Errored.
+                string userAgent = webRequestDetails.Request is HttpWebRequest ? ((HttpWebRequest)webRequestDetails.Request).UserAgent : string.Empty;
+                if (webRequestDetails.Host.HonourRobotsTxt && webRequestDetails.HonourRobotsTxt && webRequestDetails.Host.RobotsTxt != null && webRequestDetails.Host.RobotsTxt.IsDisallowed(webRequestDetails.RequestUri, userAgent))
+                { throw new Exception("Disallowed by robots.txt"); }
 
                 bool lockTaken = false;
                 try
