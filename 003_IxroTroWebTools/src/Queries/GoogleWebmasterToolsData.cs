@@ -31,7 +31,7 @@ namespace IxroTro.WebTools.Queries
         /// Matches each totals cell in page order; GetTotals reads the first three matches as
         /// queries, impressions and clicks.
         /// </summary>
-        static Regex TotalsRegex = new Regex("<td class=\"property.*>([0-9,-]+)");
+        static Regex TotalsRegex = new Regex("<td class=\"property.*?>([0-9,-]+)");
 
         public string Language = "en";
 
