@@ -15,6 +15,7 @@ namespace IxroTro.WebTools.Forms
         {
             { "htaccess", args => new HtAccessBuilder() },
             { "phrases", args => new PhraseBuilder() },
+            { "passwordhash", args => new Dx.XtraFormPasswordHash() },
         };
 
         [STAThread]
