@@ -154,14 +154,14 @@ namespace IxroTro.WebTools
                             if (!chunk.bClosure)
                             {
                                 String missmatch = ParseChunk(parser, element, errors);
-                                // Mismatched closes propagate upward until an ancestor with that
-                                // name absorbs them; text after that point attaches to that
-                                // ancestor.
+                                // Mismatched closes propagate upward until the ancestor with that
+                                // name, which they close.
                                 if (missmatch != null && node.Name != missmatch)
                                 {
                                     errors.Add("Tag missmatch: " + node.Name);
                                     return missmatch;
                                 }
+                                if (missmatch != null) return null;
                             }
                         }
                         break;
@@ -183,10 +183,9 @@ namespace IxroTro.WebTools
                         {
                             script.SetAttribute(key, chunk.oParams[key].ToString());
                         }
-                        // The script element is built but never appended to node, so scripts are
-                        // left out of the document.
                         XmlCDataSection cdata = doc.CreateCDataSection(chunk.oHTML);
                         script.AppendChild(cdata);
+                        node.AppendChild(script);
                         break;
                     case HTMLchunkType.Text:
                         XmlText text = doc.CreateTextNode(chunk.oHTML);

@@ -16,6 +16,7 @@ namespace IxroTro.WebTools.Forms
             { "htaccess", args => new HtAccessBuilder() },
             { "phrases", args => new PhraseBuilder() },
             { "passwordhash", args => new Dx.XtraFormPasswordHash() },
+            { "parser", args => new Dx.XtraFormParser() },
         };
 
         [STAThread]

@@ -51,7 +51,7 @@ namespace IxroTro.WebTools.Forms.Dx
 				// The status callback is registered in this call, while DataLoaded is only
 				// attached on the next line. A DataLoaded raised before that line is not seen
 				// here.
-				var wrd =WebRequestManager.Instance.QueueRequest(req, WebRequestPriority.Normal, Load_StatusChanged);
+				var wrd =WebRequestManager.Instance.QueueRequest(req, WebRequestPriority.Medium, Load_StatusChanged);
                 wrd.DataLoaded += Load_DataLoaded;
                 barEditItemProgress.EditValue = 10;
                 barEditItemProgress.Caption = "Queued Request";
@@ -84,11 +84,11 @@ namespace IxroTro.WebTools.Forms.Dx
             }
 
             var wrd = (WebRequestDetails)source;
-            // LoadProgress is a fraction here, since the "%" format multiplies by 100. This maps
+            // LoadProgress is a fraction here, since the "P0" format multiplies by 100. This maps
             // 0..1 onto the 30..90 band between ResponseReceived and ResponseLoaded. For example,
             // 0.5 gives 60*0.5+30 = 60 and the caption "Loading 50%".
             barEditItemProgress.EditValue = 60*wrd.LoadProgress+30;
-            barEditItemProgress.Caption = "Loading " + wrd.LoadProgress.ToString("%");
+            barEditItemProgress.Caption = "Loading " + wrd.LoadProgress.ToString("P0");
  
         }
 
@@ -117,7 +117,7 @@ namespace IxroTro.WebTools.Forms.Dx
                     barEditItemProgress.Caption = "Pending";
 
                     break;
-                case WebRequestStatus.Queued:
+                case WebRequestStatus.InQueue:
                     barEditItemProgress.EditValue = 10;
                     barEditItemProgress.Caption = "In Queue";
 
@@ -127,12 +127,12 @@ namespace IxroTro.WebTools.Forms.Dx
                     barEditItemProgress.Caption = "Getting Host Entry";
 
                     break;
-                case WebRequestStatus.GettingRobots:
+                case WebRequestStatus.RobotsTxtRequestSent:
                     barEditItemProgress.EditValue = 14;
                     barEditItemProgress.Caption = "Getting robots.txt";
 
                     break;
-                case WebRequestStatus.Sent:
+                case WebRequestStatus.RequestSent:
                     barEditItemProgress.EditValue = 20;
                     barEditItemProgress.Caption = "Request Sent";
 
@@ -142,11 +142,9 @@ namespace IxroTro.WebTools.Forms.Dx
                     barEditItemProgress.Caption = "Response Received";
 
                     break;
-                case WebRequestStatus.RequestCancelled:
-                case WebRequestStatus.RequestErrored:
-                case WebRequestStatus.ResponseErrored:
-                    // Cancel and both error states end the request, so the bar jumps straight to
-                    // full.
+                case WebRequestStatus.Aborted:
+                case WebRequestStatus.Errored:
+                    // Abort and error end the request, so the bar jumps straight to full.
                     barEditItemProgress.EditValue = 100;
                     barEditItemProgress.Caption = wrd.Status.ToString();
                     // When no exception is attached, the status name itself is used as the
@@ -178,7 +176,7 @@ namespace IxroTro.WebTools.Forms.Dx
                         var sb = new StringBuilder();
                         foreach (string error in p.Errors)
                         {
-                            sb.AppendLine(error);
+                            sb.AppendLine(WebUtility.HtmlEncode(error) + "<br>");
                         }
                         richEditControlXmlErrors.LoadDocument(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(sb.ToString())), DevExpress.XtraRichEdit.DocumentFormat.Html);
                         sb = new StringBuilder();
@@ -199,7 +197,7 @@ namespace IxroTro.WebTools.Forms.Dx
                         sb.AppendLine("<tr><td><b>ContentLength: </b></td><td>" + wrd.Response.ContentLength + "</td></tr>");
                         sb.AppendLine("<tr><td><b>ContentType: </b></td><td>" + wrd.Response.ContentType + "</td></tr>");
                         sb.AppendLine("<tr><td><b>IsFromCache: </b></td><td>" + wrd.Response.IsFromCache + "</td></tr>");
-                        sb.AppendLine("<tr><td><b>IsMutuallyAuthenticated: </b></td><td>" + wrd.Response.IsMutuallyAuthenticated + "</td></tr>");
+                        sb.AppendLine("<tr><td><b>IsMutuallyAuthenticated: </b></td><td>" + IsMutuallyAuthenticated(wrd.Response) + "</td></tr>");
                         sb.AppendLine("<tr><td><b>ResponseUri: </b></td><td>" + wrd.Response.ResponseUri + "</td></tr>");
 
 
@@ -241,6 +239,16 @@ namespace IxroTro.WebTools.Forms.Dx
                     break;
             }
 
+        }
+
+        /// <summary>
+        /// Mono leaves WebResponse.IsMutuallyAuthenticated unimplemented (it throws); a response
+        /// there is never mutually authenticated.
+        /// </summary>
+        private static bool IsMutuallyAuthenticated(WebResponse response)
+        {
+            try { return response.IsMutuallyAuthenticated; }
+            catch (NotImplementedException) { return false; }
         }
 
         /// <summary>
