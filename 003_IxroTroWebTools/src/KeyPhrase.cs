@@ -640,7 +640,7 @@ namespace IxroTro.WebTools
                 ClicksPerSearches[0].ClicksPerSearch = clicksPerSearch;
             }
 
-            Positions.Reset();
+            ClicksPerSearches.Reset();
 
             OnPropertyChanged(new PropertyChangedEventArgs("ClicksPerSearch"));
             OnPropertyChanged(new PropertyChangedEventArgs("ClicksPerSearchLast"));
@@ -1403,7 +1403,7 @@ namespace IxroTro.WebTools
         {
             if (searches != null && CompetingWebsites != null && Container != null)
             {
-                if (TrueConversionRate == 0)
+                if (conversionRate == 0)
                 {
                     return 0;
                 }
@@ -2058,7 +2058,7 @@ namespace IxroTro.WebTools
             // LastUrl is static, so it holds the last URL built by any phrase, not by this one.
             LastUrl = url;
 
-            WebRequestDetails rd = new WebRequestDetails(req, WebRequestPriority.Normal, GetSearchResults_StatusChanged);
+            WebRequestDetails rd = new WebRequestDetails(req, WebRequestPriority.Medium, GetSearchResults_StatusChanged);
             rd.WebBrowser = webBrowser;
 
             LogEvent("SearchResult Request" + Environment.NewLine + rd.Request.RequestUri.ToString());
@@ -2191,9 +2191,9 @@ namespace IxroTro.WebTools
                 // Errors, timeouts and cancellations share one path. Logging inside it is guarded
                 // so a failure while logging still lets the container learn that the phrase
                 // failed.
-                case WebRequestStatus.Error:
-                case WebRequestStatus.Timeout:
-                case WebRequestStatus.Canceled:
+                case WebRequestStatus.Errored:
+                case WebRequestStatus.TimedOut:
+                case WebRequestStatus.Aborted:
                     Status = rd.Status.ToString();
                     try
                     {

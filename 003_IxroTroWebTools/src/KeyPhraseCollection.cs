@@ -15,8 +15,6 @@ using Ionic.Zip;
 using IxroTro.Core;
 using IxroTro.Core.Binding;
 using IxroTro.CsvParser;
-using IxroTro.Entities;
-using IxroTro.Services.SearchResults;
 using IxroTro.WebRequester;
 using IxroTro.WebTools.Queries;
 
@@ -1871,7 +1869,7 @@ namespace IxroTro.WebTools
                                     // Currency symbols are accepted through NumberStyles.Currency,
                                     // using the current culture.
                                     if (double.TryParse(value.Replace("%", string.Empty).Replace(",", string.Empty), NumberStyles.Currency, null, out doubleValue))
-                                        p.GoalValuePerVisit = doubleValue / 100;
+                                        p.GoalValuePerVisit = doubleValue;
                                 }
                                 break;
 
@@ -2003,7 +2001,7 @@ namespace IxroTro.WebTools
                     WebTools.Queries.GooglePageRank.CreateRequest(new Uri("http://" + DomainNames[0] + "/"));
                 if (async)
                 {
-                    WebRequestManager.Instance.QueueRequest(webRequest, WebRequestPriority.HighPriority,
+                    WebRequestManager.Instance.QueueRequest(webRequest, WebRequestPriority.High,
                                                             GetPageRank_StatusChanged);
                 }
                 else
@@ -2022,7 +2020,7 @@ namespace IxroTro.WebTools
             WebRequestDetails req = (WebRequestDetails) source;
             switch (req.Status)
             {
-                case WebRequestStatus.Completed:
+                case WebRequestStatus.ResponseLoaded:
                     PageRank = WebTools.Queries.GooglePageRank.ParseResponse(req.ResponseData);
                     break;
             }
@@ -2527,18 +2525,23 @@ namespace IxroTro.WebTools
                             case "System.Double":
                                 type = "Number";
                                 if (value != null)
-                                    value = ((double) value).ToString("N4");
+                                    value = ((double) value).ToString("0.0000", CultureInfo.InvariantCulture);
                                 break;
                             case "System.Decimal":
                                 type = "Number";
                                 if (value != null)
-                                    value = ((decimal) value).ToString("N4");
+                                    value = ((decimal) value).ToString("0.0000", CultureInfo.InvariantCulture);
                                 break;
                             case "System.DateTime":
-                            case "System.TimeSpan":
                                 type = "DateTime";
                                 if (value != null)
                                     value = XmlConvert.ToString((DateTime) value, XmlDateTimeSerializationMode.Utc);
+                                break;
+                            case "System.TimeSpan":
+                                // A duration is written as that time on the sheet's day 0, 1899-12-31.
+                                type = "DateTime";
+                                if (value != null)
+                                    value = XmlConvert.ToString(new DateTime(1899, 12, 31) + (TimeSpan) value, XmlDateTimeSerializationMode.Unspecified);
                                 break;
                             case "System.Boolean":
                                 type = "Boolean";
@@ -2600,7 +2603,7 @@ namespace IxroTro.WebTools
                 writer.WriteStartElement("Cell");
                 writer.WriteStartElement("Data");
                 writer.WriteAttributeString("ss", "Type", null, "Number");
-                writer.WriteString(domain.Score.ToString("N0"));
+                writer.WriteString(domain.Score.ToString("0", CultureInfo.InvariantCulture));
                 writer.WriteEndElement();
                 writer.WriteEndElement();
                 writer.WriteEndElement();
@@ -2637,7 +2640,7 @@ namespace IxroTro.WebTools
                 writer.WriteStartElement("Cell");
                 writer.WriteStartElement("Data");
                 writer.WriteAttributeString("ss", "Type", null, "Number");
-                writer.WriteString(word.Score.ToString("N0"));
+                writer.WriteString(word.Score.ToString("0", CultureInfo.InvariantCulture));
                 writer.WriteEndElement();
                 writer.WriteEndElement();
                 writer.WriteEndElement();
@@ -2701,8 +2704,8 @@ namespace IxroTro.WebTools
             // fields, and the Current fields are reset.
             switch (status)
             {
-                case WebRequestStatus.Failed:
-                case WebRequestStatus.Stalled:
+                case WebRequestStatus.Errored:
+                case WebRequestStatus.TimedOut:
                     ErrorFreeSinceLast = ErrorFreeSinceCurrent;
                     ErrorFreeCompletionsLast = ErrorFreeCompletionsCurrent;
                     ErrorFreeCompletionsCurrent = 0;

@@ -1,7 +1,6 @@
 namespace IxroTro.WebTools.HtmlParsers
 {
     using System.Linq;
-    using ca.bry.support.ixrotro.htmlparser;
 
     /// <summary>
     ///Results parsed from a Google search engine page.
