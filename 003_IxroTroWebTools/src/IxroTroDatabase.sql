@@ -17,6 +17,6 @@ CREATE TABLE IF NOT EXISTS monthly_data (
     code INTEGER NOT NULL,
     item TEXT NOT NULL DEFAULT '',
     extra TEXT,
-    value REAL NOT NULL,
+    value DOUBLE NOT NULL,
     PRIMARY KEY (project_id, year, month, code, item)
 );

@@ -1821,12 +1821,14 @@ namespace IxroTro.WebTools
                             AveragePagesPerVisit = reader.ReadElementContentAsDouble();
                             break;
                         case "AverageTimeOnSite":
-                            TimeSpan t;
-                            // A value that cannot be parsed leaves AverageTimeOnSite unchanged
-                            // instead of failing the whole load.
-                            if (TimeSpan.TryParse(reader.ReadElementContentAsString(), out t))
+                            // Written by XmlConvert (e.g. "PT2M30S"). A value that cannot be parsed
+                            // leaves AverageTimeOnSite unchanged instead of failing the whole load.
+                            try
                             {
-                                AverageTimeOnSite = t;
+                                AverageTimeOnSite = XmlConvert.ToTimeSpan(reader.ReadElementContentAsString());
+                            }
+                            catch (FormatException)
+                            {
                             }
                             break;
                         case "NewVisitorRatio":
