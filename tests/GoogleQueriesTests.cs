@@ -23,8 +23,9 @@ using Xunit;
 namespace IxroTro.Tests
 {
     /// <summary>
-    /// The Google queries of the key-phrase project: the results page parser, the search through
-    /// the request queue, PageRank and the Analytics report, each against a server on 127.0.0.1.
+    /// The queries of the key-phrase project: the results page parser, the Google search through the
+    /// request queue, PageRank, the DMOZ categories and the Analytics report, each against a server
+    /// on 127.0.0.1.
     /// </summary>
     public class GoogleQueriesTests : IDisposable
     {
@@ -114,6 +115,10 @@ namespace IxroTro.Tests
                 Thread.Sleep(wait);
         }
 
+        /// <summary>
+        /// Waits for condition, kick-starting the queue meanwhile: a run starts one request a
+        /// host, and the next run would otherwise wait for the queue's timer.
+        /// </summary>
         static void WaitUntil(Func<bool> condition, string what)
         {
             DateTime end = DateTime.Now.AddSeconds(30);
@@ -121,6 +126,7 @@ namespace IxroTro.Tests
             {
                 Assert.True(DateTime.Now < end, "timed out waiting for " + what);
                 Thread.Sleep(50);
+                WebRequestManager.Instance.KickStart();
             }
         }
 
@@ -206,6 +212,33 @@ namespace IxroTro.Tests
                 Assert.Equal("/tbr", request.Uri.AbsolutePath);
                 Assert.Equal("info:http://mysite.test/", HttpUtility.ParseQueryString(request.Uri.Query)["q"]);
                 Assert.Equal(GooglePageRank.UserAgent, request.Headers["User-Agent"]);
+            }
+        }
+
+        [Fact]
+        public void DMozCategories_ListTheCategoriesOfTheSitesListingsOnly()
+        {
+            string oldBase = DMozCategories.BaseUrl;
+            using (LocalWebServer dmoz = new LocalWebServer(r => new LocalWebServer.Response { ContentType = "text/html", Body =
+                "<ol class=\"dir\"><li><a href=\"/Shopping/Widgets/\">Shopping: Widgets</a></li></ol><ol class=\"site\">" +
+                "<li><a href=\"http://www.mysite.test/\">My Site</a> - Widgets made to order." +
+                "<div class=\"ref\">-- <a href=\"/Business/Widgets/\"><strong>Business</strong>: Widgets</a></div></li>" +
+                "<li><a href=\"http://www.other.test/\">Other</a> - Parts.<div class=\"ref\">-- <a href=\"/Business/Parts/\">Business: Parts</a></div></li>" +
+                "<li><a href=\"http://mysite.test/shop\">My Shop</a><div class=\"ref\">-- <a href=\"/Regional/Oceania/\">Regional: Oceania</a></div></li></ol>" }))
+            {
+                DMozCategories.BaseUrl = dmoz.Url;
+                try
+                {
+                    var categories = DMozCategories.GetResult("www.MySite.test");
+
+                    Assert.Equal(new[] { "Business: Widgets", "Regional: Oceania" }, categories.Keys);
+                    Assert.Equal(dmoz.Url + "Business/Widgets/", categories["Business: Widgets"]);
+                    Assert.Equal("/search?q=mysite.test", dmoz.Requests.Single().Uri.PathAndQuery);
+                }
+                finally
+                {
+                    DMozCategories.BaseUrl = oldBase;
+                }
             }
         }
 
