@@ -146,8 +146,8 @@ namespace IxroTro.WebTools.BackLinks
                 return _Broken;
             }
             // Pushes the value to every BackLink and keeps each Source's ValidatedBackLinkCount in
-            // step. Null counts as not broken, so null to true adds one and true to null or false
-            // removes one.
+            // step: a link counts as validated while its Broken is false, so a change to false adds
+            // one and a change from false (to true or null) removes one.
             set
             {
                 if (_Broken != value)
@@ -163,8 +163,8 @@ namespace IxroTro.WebTools.BackLinks
                             {
                                 if (link.Broken != Broken)
                                 {
-                                    oldValue = link.Broken == true ? true : false;
-                                    newValue = Broken == true ? true : false;
+                                    oldValue = link.Broken == false ? true : false;
+                                    newValue = Broken == false ? true : false;
 
                                     link.Broken = Broken;
                                     if (newValue == true && oldValue == false)
@@ -256,7 +256,7 @@ namespace IxroTro.WebTools.BackLinks
                 // Redirects are followed by hand in the callback, so each hop is recorded in the
                 // status and counted against the limit.
                 request.AllowAutoRedirect = false;
-                WebRequestDetails = project.WebRequestStart(request, WebRequestPriority.Normal, GetDestination_StatusChanged);
+                WebRequestDetails = project.WebRequestStart(request, WebRequestPriority.Medium, GetDestination_StatusChanged);
             }
         }
 
@@ -276,7 +276,7 @@ namespace IxroTro.WebTools.BackLinks
             {
                 switch (request.Status)
                 {
-                    case WebRequestStatus.Success:
+                    case WebRequestStatus.ResponseLoaded:
                     case WebRequestStatus.Errored:
                         // WebRequestDetails is cleared after the first completion, so
                         // WebRequestCompleted runs only once per request even if another terminal
@@ -481,7 +481,7 @@ namespace IxroTro.WebTools.BackLinks
                                         // Moves progress half of the remaining distance per hop
                                         // without reaching 1, e.g. 0.5, 0.75, 0.875.
                                         Progress = Progress + ((1 - Progress) / 2);
-                                        WebRequestDetails = request.Project.WebRequestStart(newRequest, WebRequestPriority.Normal, GetDestination_StatusChanged);
+                                        WebRequestDetails = request.Project.WebRequestStart(newRequest, WebRequestPriority.Medium, GetDestination_StatusChanged);
                                     }
                                 }
                                 catch (Exception ex)
@@ -507,10 +507,11 @@ namespace IxroTro.WebTools.BackLinks
                                 _GettingStatus = false;
                         }
                         break;
-                    // A timeout or abort only records the status. Broken keeps its current value,
-                    // and _GettingStatus is not reset on these paths.
+                    // A timeout or abort only records the status and ends the check, so it can
+                    // be run again. Broken keeps its current value.
                     case WebRequestStatus.TimedOut:
                         UpdateDestinationStatus("Failed: Timed Out");
+                        _GettingStatus = false;
                         if (WebRequestDetails != null)
                         {
                             request.Project.WebRequestCompleted(request);
@@ -519,6 +520,7 @@ namespace IxroTro.WebTools.BackLinks
                         break;
                     case WebRequestStatus.Aborted:
                         UpdateDestinationStatus("Aborted");
+                        _GettingStatus = false;
                         if (WebRequestDetails != null)
                         {
                             request.Project.WebRequestCompleted(request);

@@ -368,15 +368,15 @@ namespace IxroTro.WebTools.BackLinks
             RequestStarted(PageRankWebRequestDetails);
         }
         /// <summary>
-        /// Handles status changes of the rank request. Only Success and the three failure statuses
-        /// end it; any other status is ignored.
+        /// Handles status changes of the rank request. Only ResponseLoaded and the three failure
+        /// statuses end it; any other status is ignored.
         /// </summary>
         public void GetPageRank_StatusChanged(object source, EventArgs args)
         {
             BackLinkWebRequestDetails webRequestDetails = (BackLinkWebRequestDetails)source;
             switch(webRequestDetails.Status)
             {
-                case WebRequester.WebRequestStatus.Success:
+                case WebRequester.WebRequestStatus.ResponseLoaded:
                     try
                     {
                         // A parse exception still passes through the finally block, so the request
@@ -396,8 +396,8 @@ namespace IxroTro.WebTools.BackLinks
                         ProgressChanged();
                     }
                     break;
-                case WebRequester.WebRequestStatus.ConnectionFailure:
-                case WebRequester.WebRequestStatus.ResponseFailure:
+                case WebRequester.WebRequestStatus.Errored:
+                case WebRequester.WebRequestStatus.TimedOut:
                 case WebRequester.WebRequestStatus.Aborted:
                     if(PageRankWebRequestDetails != null)
                     {

@@ -634,7 +634,7 @@ namespace IxroTro.WebTools.BackLinks
             request.AllowAutoRedirect = false;
             // The status callback is called for every state change of this request, including
             // connecting, completion and failure.
-            WebRequestDetails = project.WebRequestStart(request, WebRequestPriority.Normal, new EventHandler(GetBackLinks_StatusChanged));
+            WebRequestDetails = project.WebRequestStart(request, WebRequestPriority.Medium, new EventHandler(GetBackLinks_StatusChanged));
             RequestStarted(WebRequestDetails);
         }
 
@@ -683,13 +683,13 @@ namespace IxroTro.WebTools.BackLinks
                 switch (wrsAPI.Status)
                 {
                     case WebRequestStatus.Pending:
-                    case WebRequestStatus.Connecting:
+                    case WebRequestStatus.RequestSent:
                         // Host lookup is triggered on the domain while the request waits or
                         // connects. It may therefore be requested repeatedly for the same domain.
                         BackLinkDomain.GetHostEntry(); 
                         break;
 
-                    case WebRequestStatus.Completed:
+                    case WebRequestStatus.ResponseLoaded:
                         try
                         {
                             // A completed download marks the page as not broken before parsing. A
@@ -873,9 +873,9 @@ namespace IxroTro.WebTools.BackLinks
                         }
                         break;
 
-                    case WebRequestStatus.ProtocolError:
-                    case WebRequestStatus.SendFailure:
-                    case WebRequestStatus.ReceiveFailure:
+                    case WebRequestStatus.Errored:
+                    case WebRequestStatus.TimedOut:
+                    case WebRequestStatus.Aborted:
                         try
                         {
                             string msg = null;
