@@ -169,6 +169,7 @@ namespace Google.Accounts {
     using System.Linq;
     using System.IO;
     using System.Net;
+    using System.Text.RegularExpressions;
     using System.Web.Services.Protocols;
     
     
@@ -348,10 +349,16 @@ namespace Google.Accounts {
         /// and throws it.
         /// </summary>
         internal static void ReadClientLoginFailureResponse(HttpWebResponse response) {
-            TextReturnReader reader = new TextReturnReader();
-            reader.Initialize(new PatternMatcher(typeof(ClientLoginException)));
-            using (Stream responseStream = response.GetResponseStream()) {
-                throw ((ClientLoginException)(reader.Read(response, responseStream)));
+            using (StreamReader responseReader = new StreamReader(response.GetResponseStream())) {
+                string text = responseReader.ReadToEnd();
+                ClientLoginException exception = ((ClientLoginException)(new PatternMatcher(typeof(ClientLoginException)).Match(text)));
+                // PatternMatcher gives an enum member its default (Unknown), so the Error= name is read here.
+                Match error = Regex.Match(text, "Error=(\\S+)");
+                ClientLoginErrorCode errorCode;
+                if (error.Success && Enum.TryParse(error.Groups[1].Value, out errorCode)) {
+                    exception.ErrorCode = errorCode;
+                }
+                throw exception;
             }
         }
     }
