@@ -12,9 +12,13 @@ namespace IxroTro.WebRequester
     {
         private static readonly Random _Random = new Random();
 
+        /// <summary>
+        /// Add takes the index (the count) before the lock, so a removal meanwhile may leave it past
+        /// the end: the item then goes at the end.
+        /// </summary>
         protected override void InsertItem(int index, WebRequestDetails item)
         {
-            using (TimedLock.Lock(this)) { base.InsertItem(index, item); }
+            using (TimedLock.Lock(this)) { base.InsertItem(Math.Min(index, Items.Count), item); }
         }
 
         protected override void RemoveItem(int index)

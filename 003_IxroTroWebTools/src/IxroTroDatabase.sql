@@ -9,7 +9,10 @@
 -- keyword, 23 unique internal searches per term (extra of 21 and 22: "position/change" of the
 -- tracked key phrase);
 -- 24 key phrases' search score, 25 key phrases' search potential, 26 search score per tracked key
--- phrase (extra: "position/change") (from the key-phrase project).
+-- phrase (extra: "position/change") (from the key-phrase project);
+-- 30 linking domains and 31 linking pages with a working link, 32 linking domains and 33 linking pages
+-- found, 34 links to broken destinations, 35 pages with a working link per linking domain (extra:
+-- follow or nofollow) (from the backlink project).
 CREATE TABLE IF NOT EXISTS monthly_data (
     project_id INTEGER NOT NULL,
     year INTEGER NOT NULL,

@@ -13,6 +13,7 @@ namespace IxroTro.WebTools.Forms
         /// </summary>
         public static readonly Dictionary<string, Func<string[], Form>> Windows = new Dictionary<string, Func<string[], Form>>
         {
+            { "backlinks", args => new Dx.XtraFormBackLinkChecker() },
             { "htaccess", args => new HtAccessBuilder() },
             { "phrases", args => new PhraseBuilder() },
             { "passwordhash", args => new Dx.XtraFormPasswordHash() },

@@ -214,25 +214,25 @@ namespace IxroTro.WebTools.BackLinks
         }
 
         /// <summary>
-        /// A new project with the settings SaveSettings wrote to fileName.
+        /// Takes the settings SaveSettings wrote to fileName in place of the present ones; the
+        /// domains, pages and links found stay.
         /// </summary>
-        public static BackLinkProject LoadSettings(string fileName)
+        public void LoadSettings(string fileName)
         {
             XElement root = XElement.Load(fileName);
-            BackLinkProject project = new BackLinkProject();
-            project.DomainName = (string)root.Element("DomainName");
+            DomainName = (string)root.Element("DomainName");
             foreach (XElement service in root.Elements("Service"))
             {
                 ServiceSettings settings;
-                if (!project._Services.TryGetValue((string)service.Attribute("Name") ?? string.Empty, out settings)) continue;
+                if (!_Services.TryGetValue((string)service.Attribute("Name") ?? string.Empty, out settings)) continue;
                 settings.UseAlternateURL = (bool?)service.Attribute("UseAlternateURL") ?? false;
                 settings.CustomURL = (string)service.Attribute("CustomURL") ?? string.Empty;
                 settings.BulkGoto = (bool?)service.Attribute("BulkGoto") ?? false;
             }
+            BackLinkPageDuplicatePatternCollection.Clear();
             foreach (XElement pattern in root.Elements("DuplicatePattern"))
-                project.AddBackLinkPageDuplicatePattern((string)pattern.Attribute("Domain"), (string)pattern.Attribute("Path"));
-            project.SettingsFileName = fileName;
-            return project;
+                AddBackLinkPageDuplicatePattern((string)pattern.Attribute("Domain"), (string)pattern.Attribute("Path"));
+            SettingsFileName = fileName;
         }
 
         #endregion

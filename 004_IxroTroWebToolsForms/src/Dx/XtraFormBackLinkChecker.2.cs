@@ -6,13 +6,11 @@ using System.Runtime.InteropServices;
 using System.Web;
 using System.Windows.Forms;
 using IxroTro.WebTools.BackLinks;
-using IxroTro.WebTools.WebRequest;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace IxroTro.WebTools.Forms.Dx
 {

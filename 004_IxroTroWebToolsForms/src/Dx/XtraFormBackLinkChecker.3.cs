@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
@@ -16,7 +15,6 @@ using DevExpress.XtraTab;
 using IxroTro.CsvParser;
 using IxroTro.WebTools.BackLinks;
 using IxroTro.WebTools.Forms.Properties;
-using IxroTro.WebTools.Forms.Dialogs;
 
 using IxroTro.Core;
 

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
-using IxroTro.WebTools.Csv;
 using IxroTro.WebTools.BackLinks;
 
 namespace IxroTro.WebTools.Forms.Dx
