@@ -439,8 +439,6 @@ namespace IxroTro.WebTools.BackLinks
 
         #region Exports
 
-        private static readonly string[] SourceFlags = { "Google", "Bing", "SEOmoz", "MajesticFresh", "RavenFresh", "MajesticHistoric", "RavenHistoric", "CognitiveSEO", "User" };
-
         /// <summary>
         /// One row per link (a page without links has one row of its own), with the columns that
         /// ImportFromBackLinkChecker reads.
@@ -448,7 +446,7 @@ namespace IxroTro.WebTools.BackLinks
         public void ExportToCsv(string fileName)
         {
             List<string> header = new List<string> { "BackLinkPage.URL", "BackLinkDomain.Name" };
-            header.AddRange(SourceFlags.Select(flag => "BackLinkPage." + flag));
+            header.AddRange(Sources.Select(source => "BackLinkPage." + source));
             header.AddRange(new[] { "BackLinkPage.Title", "BackLinkPage.Follow", "BackLinkPage.Broken", "BackLinkPage.LinkText", "BackLinkPage.DestinationURL",
                 "BackLinkPage.ExternalLinks", "BackLinkPage.ValidatedBackLinkCount", "BackLinkPage.ACRank", "BackLinkPage.SEOmozPageAuthority",
                 "BackLinkPage.CognitiveSEOWebPageType", "BackLinkPage.CognitiveSEOAuthority", "BackLinkPage.CognitiveSEOLinkPosition", "BackLinkPage.CognitiveSEOWebPageCategory",
