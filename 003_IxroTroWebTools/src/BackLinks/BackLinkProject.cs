@@ -214,25 +214,25 @@ namespace IxroTro.WebTools.BackLinks
         }
 
         /// <summary>
-        /// A new project with the settings SaveSettings wrote to fileName.
+        /// Takes the settings SaveSettings wrote to fileName in place of the present ones; the
+        /// domains, pages and links found stay.
         /// </summary>
-        public static BackLinkProject LoadSettings(string fileName)
+        public void LoadSettings(string fileName)
         {
             XElement root = XElement.Load(fileName);
-            BackLinkProject project = new BackLinkProject();
-            project.DomainName = (string)root.Element("DomainName");
+            DomainName = (string)root.Element("DomainName");
             foreach (XElement service in root.Elements("Service"))
             {
                 ServiceSettings settings;
-                if (!project._Services.TryGetValue((string)service.Attribute("Name") ?? string.Empty, out settings)) continue;
+                if (!_Services.TryGetValue((string)service.Attribute("Name") ?? string.Empty, out settings)) continue;
                 settings.UseAlternateURL = (bool?)service.Attribute("UseAlternateURL") ?? false;
                 settings.CustomURL = (string)service.Attribute("CustomURL") ?? string.Empty;
                 settings.BulkGoto = (bool?)service.Attribute("BulkGoto") ?? false;
             }
+            BackLinkPageDuplicatePatternCollection.Clear();
             foreach (XElement pattern in root.Elements("DuplicatePattern"))
-                project.AddBackLinkPageDuplicatePattern((string)pattern.Attribute("Domain"), (string)pattern.Attribute("Path"));
-            project.SettingsFileName = fileName;
-            return project;
+                AddBackLinkPageDuplicatePattern((string)pattern.Attribute("Domain"), (string)pattern.Attribute("Path"));
+            SettingsFileName = fileName;
         }
 
         #endregion
@@ -439,8 +439,6 @@ namespace IxroTro.WebTools.BackLinks
 
         #region Exports
 
-        private static readonly string[] SourceFlags = { "Google", "Bing", "SEOmoz", "MajesticFresh", "RavenFresh", "MajesticHistoric", "RavenHistoric", "CognitiveSEO", "User" };
-
         /// <summary>
         /// One row per link (a page without links has one row of its own), with the columns that
         /// ImportFromBackLinkChecker reads.
@@ -448,7 +446,7 @@ namespace IxroTro.WebTools.BackLinks
         public void ExportToCsv(string fileName)
         {
             List<string> header = new List<string> { "BackLinkPage.URL", "BackLinkDomain.Name" };
-            header.AddRange(SourceFlags.Select(flag => "BackLinkPage." + flag));
+            header.AddRange(Sources.Select(source => "BackLinkPage." + source));
             header.AddRange(new[] { "BackLinkPage.Title", "BackLinkPage.Follow", "BackLinkPage.Broken", "BackLinkPage.LinkText", "BackLinkPage.DestinationURL",
                 "BackLinkPage.ExternalLinks", "BackLinkPage.ValidatedBackLinkCount", "BackLinkPage.ACRank", "BackLinkPage.SEOmozPageAuthority",
                 "BackLinkPage.CognitiveSEOWebPageType", "BackLinkPage.CognitiveSEOAuthority", "BackLinkPage.CognitiveSEOLinkPosition", "BackLinkPage.CognitiveSEOWebPageCategory",
