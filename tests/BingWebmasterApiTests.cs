@@ -90,17 +90,8 @@ namespace IxroTro.Tests
         {
             using (var server = new SoapStandIn(request => Reply("GetLinkCounts", "<a:TotalPages>5</a:TotalPages>")))
             {
-                // The program's own config, with only the address (and, for http, the security mode) changed.
-                string dir = AppDomain.CurrentDomain.BaseDirectory;
-                var config = XDocument.Load(Path.Combine(dir, "IxroTro.WebTools.Forms.exe.config"));
-                config.Descendants("endpoint").Single(e => (string)e.Attribute("contract") == "BingWebmasterApi.IWebmasterApi")
-                    .SetAttributeValue("address", server.Url);
-                foreach (var security in config.Descendants("security"))
-                    security.SetAttributeValue("mode", "None");
-                string configPath = Path.Combine(Path.GetTempPath(), "bing-" + Guid.NewGuid().ToString("N") + ".config");
-                config.Save(configPath);
-
-                var domain = AppDomain.CreateDomain("bing", null, new AppDomainSetup { ApplicationBase = dir, ConfigurationFile = configPath });
+                string configPath = ConfigWithEndpoint(server.Url);
+                var domain = AppDomain.CreateDomain("bing", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = configPath });
                 try
                 {
                     domain.DoCallBack(CallWithDefaultClient);
@@ -114,13 +105,28 @@ namespace IxroTro.Tests
             }
         }
 
+        /// <summary>
+        /// A copy of the program's own config, with only the address (and, for http, the security mode) changed.
+        /// </summary>
+        internal static string ConfigWithEndpoint(string url)
+        {
+            var config = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IxroTro.WebTools.Forms.exe.config"));
+            config.Descendants("endpoint").Single(e => (string)e.Attribute("contract") == "BingWebmasterApi.IWebmasterApi")
+                .SetAttributeValue("address", url);
+            foreach (var security in config.Descendants("security"))
+                security.SetAttributeValue("mode", "None");
+            string configPath = Path.Combine(Path.GetTempPath(), "bing-" + Guid.NewGuid().ToString("N") + ".config");
+            config.Save(configPath);
+            return configPath;
+        }
+
         static void CallWithDefaultClient()
         {
             var client = new WebmasterApiClient();
             AppDomain.CurrentDomain.SetData("TotalPages", client.GetLinkCounts("http://example.com/", 0).TotalPages);
         }
 
-        static string Reply(string operation, string result)
+        internal static string Reply(string operation, string result)
         {
             return "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" +
                 "<" + operation + "Response xmlns=\"" + Api + "\">" +
@@ -136,7 +142,7 @@ namespace IxroTro.Tests
                 "</s:Fault></s:Body></s:Envelope>";
         }
 
-        class SoapRequest
+        internal class SoapRequest
         {
             public string Action;
             public XElement Body;
@@ -146,7 +152,7 @@ namespace IxroTro.Tests
         /// A SOAP 1.1 service on 127.0.0.1: records each request's SOAPAction and body and answers
         /// with the envelope the handler returns (a fault envelope goes back with status 500).
         /// </summary>
-        class SoapStandIn : IDisposable
+        internal class SoapStandIn : IDisposable
         {
             readonly HttpListener listener = new HttpListener();
             public readonly System.Collections.Generic.List<SoapRequest> Requests = new System.Collections.Generic.List<SoapRequest>();

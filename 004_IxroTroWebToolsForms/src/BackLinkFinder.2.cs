@@ -1,4 +1,3 @@
-using DevExpress.XtraCharts;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,18 +6,10 @@ using System.ServiceModel;
 using System.Text;
 using System.Web;
 using System.Windows.Forms;
-using IxroTro.WebSitePosition;
 using IxroTro.WebTools;
 using IxroTro.WebTools.BackLinks;
 using IxroTro.WebTools.BingWebmasterApi;
 using IxroTro.WebTools.Forms;
-using IxroTro.WebTools.PageInfo;
-using IxroTro.WebTools.PageLinks;
-using IxroTro.WebTools.PageLinks.LinkWhitelist;
-using IxroTro.WebTools.Pagerank;
-using IxroTro.WebTools.Sandbox;
-using IxroTro.WebTools.Sponsorship;
-using IxroTro.WebTools.VisitorEmails;
 
 namespace IxroTro.WebTools.Forms
 {
@@ -26,24 +17,39 @@ namespace IxroTro.WebTools.Forms
     {
         private void button7_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(string.Format(
+            Browse(string.Format(
                 "https://www.majesticseo.com/reports/search?folder=&q={0}", textBoxDomain.Text));
         }
 
         private void button8_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.backlinkwatch.com/");
+            Browse("http://www.backlinkwatch.com/");
         }
 
         private void buttonOpen_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(string.Format("http://{0}", textBoxDomain.Text));
+            Browse(string.Format("http://{0}", textBoxDomain.Text));
         }
 
         private void button9_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(string.Format("http://ahrefs.com/site-explorer/domain/{0}",
+            Browse(string.Format("http://ahrefs.com/site-explorer/domain/{0}",
                 textBoxDomain.Text));
+        }
+
+        /// <summary>
+        /// Opens address in the user's browser; where none can be started, says so instead.
+        /// </summary>
+        private void Browse(string address)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(address);
+            }
+            catch (Win32Exception ex)
+            {
+                MessageBox.Show(this, string.Format("No browser could be started for {0}: {1}", address, ex.Message));
+            }
         }
 
         public class AggregateData
@@ -164,6 +170,29 @@ namespace IxroTro.WebTools.Forms
         private void button10_Click(object sender, EventArgs e)
         {
             OnlineWebsiteToolsForm.Open(textBoxDomain.Text);
+        }
+
+        /// <summary>
+        /// Imports the CSV files the backlink checker exported: the worker reads them while the
+        /// grids are detached, and its completion binds them again.
+        /// </summary>
+        private void buttonImportCsv_Click(object sender, EventArgs e)
+        {
+            if (backgroundWorker1.IsBusy) { return; }
+
+            var ofd = new OpenFileDialog
+            {
+                Title = "Select the CSV files to import",
+                DefaultExt = "csv",
+                Multiselect = true,
+                Filter = string.Format("Backlink Checker Files (BackLinks-{0}*.csv)|BackLinks-{0}*.csv|CSV Files (*.csv)|*.csv|All Files (*.*)|*.*",
+                    textBoxDomain.Text)
+            };
+
+            if (ofd.ShowDialog(this) != DialogResult.OK) { return; }
+
+            SuspendBinding();
+            backgroundWorker1.RunWorkerAsync(ofd.FileNames);
         }
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)

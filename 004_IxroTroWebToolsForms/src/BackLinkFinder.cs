@@ -159,6 +159,14 @@ namespace IxroTro.WebTools.Forms
         private Button button13;
 
         #endregion
+        #region Properties
+
+        /// <summary>
+        /// The project the grids, the report and the exports show.
+        /// </summary>
+        public BackLinkProject BackLinkProject { get; set; }
+
+        #endregion
         #region Constructors
 
         /// <summary>
@@ -431,6 +439,88 @@ namespace IxroTro.WebTools.Forms
                         break;
                 }
             }
+        }
+
+        /// <summary>
+        /// Colours page cells as the domain grid does: the address and link count get the
+        /// destination colour, sources that list the page, a followed link and working links the
+        /// backlink colour.
+        /// </summary>
+        private void dataGridViewPages_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            var propertyName = dataGridViewPages.Columns[e.ColumnIndex].DataPropertyName;
+            var page = (BackLinkPage)dataGridViewPages.Rows[e.RowIndex].DataBoundItem;
+
+            if (page != null)
+            {
+                switch (propertyName)
+                {
+                    case "URL":
+                    case "BackLinkCount":
+                        e.CellStyle.BackColor = Color.FromArgb(160, 196, 255);
+                        break;
+
+                    case "ValidatedBackLinkCount":
+                    case "SEOmozPageAuthority":
+                        if (e.Value is int && (int)e.Value > 0)
+                        {
+                            e.CellStyle.BackColor = Color.FromArgb(201, 239, 164);
+                        }
+                        break;
+
+                    default:
+                        // The source flags and Follow.
+                        if (true.Equals(e.Value))
+                        {
+                            e.CellStyle.BackColor = Color.FromArgb(201, 239, 164);
+                        }
+                        break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Colours link cells: the destination gets the destination colour, a followed link and
+        /// the sources that list its page the backlink colour.
+        /// </summary>
+        private void dataGridViewBackLinks_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            var propertyName = dataGridViewBackLinks.Columns[e.ColumnIndex].DataPropertyName;
+
+            if (dataGridViewBackLinks.Rows[e.RowIndex].DataBoundItem != null)
+            {
+                if (propertyName == "DestinationURL")
+                {
+                    e.CellStyle.BackColor = Color.FromArgb(160, 196, 255);
+                }
+                else if (propertyName != "Broken" && true.Equals(e.Value))
+                {
+                    e.CellStyle.BackColor = Color.FromArgb(201, 239, 164);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Shows the project's request counts on the progress bar and offers Stop while requests
+        /// are active, as ResumeBinding does. Requests end on other threads, so the change is
+        /// passed to the window's thread.
+        /// </summary>
+        private void BackLinks_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName != "WebRequestsTotal" && e.PropertyName != "WebRequestsActive")
+            {
+                return;
+            }
+
+            if (InvokeRequired)
+            {
+                BeginInvoke(new System.ComponentModel.PropertyChangedEventHandler(BackLinks_PropertyChanged), sender, e);
+                return;
+            }
+
+            progressBarRequests.Maximum = BackLinkProject.WebRequestsTotal > 0 ? BackLinkProject.WebRequestsTotal : 1;
+            progressBarRequests.Value = BackLinkProject.WebRequestsTotal - BackLinkProject.WebRequestsActive;
+            buttonStop.Enabled = (BackLinkProject.WebRequestsActive != 0);
         }
         #endregion
         #endregion
