@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
@@ -32,6 +33,8 @@ namespace DevExpress.XtraGrid
         BaseView mainView;
         bool initializing;
         ButtonEdit buttonEdit;
+        IBindingList watched;
+        bool refreshPending;
 
         public GridControl()
         {
@@ -73,6 +76,11 @@ namespace DevExpress.XtraGrid
         {
             if (initializing)
                 return;
+            if (watched != null)
+                watched.ListChanged -= Source_ListChanged;
+            watched = dataSource as IBindingList;
+            if (watched != null)
+                watched.ListChanged += Source_ListChanged;
             grid.DataSource = null;
             grid.Columns.Clear();
             var view = MainView as GridView;
@@ -81,7 +89,106 @@ namespace DevExpress.XtraGrid
                 foreach (GridColumn column in view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
                     grid.Columns.Add(CreateColumn(column, view));
             }
-            grid.DataSource = dataSource;
+            grid.DataSource = dataSource == null ? null : new RowSnapshot(dataSource);
+        }
+
+        /// <summary>
+        /// The source may change on a request's thread: its rows are copied again on the grid's own
+        /// thread, once for any number of changes in between.
+        /// </summary>
+        void Source_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (!IsHandleCreated)
+            {
+                RefreshRows();
+                return;
+            }
+            if (refreshPending)
+                return;
+            refreshPending = true;
+            try
+            {
+                BeginInvoke(new MethodInvoker(() => { refreshPending = false; RefreshRows(); }));
+            }
+            catch (InvalidOperationException)
+            {
+                refreshPending = false;
+            }
+        }
+
+        void RefreshRows()
+        {
+            var rows = grid.DataSource as RowSnapshot;
+            if (rows == null)
+                return;
+            Point current = grid.CurrentCellAddress;
+            int top = grid.FirstDisplayedScrollingRowIndex;
+            rows.Refresh();
+            if (top >= 0 && top < grid.Rows.Count)
+                grid.FirstDisplayedScrollingRowIndex = top;
+            if (current.Y >= 0 && current.Y < grid.Rows.Count && current.X >= 0 && grid.Columns[current.X].Visible)
+                grid.CurrentCell = grid[current.X, current.Y];
+        }
+
+        /// <summary>
+        /// The rows the grid shows, copied from the data source; the columns bind to the source's item
+        /// properties, and sorting is handed to the source.
+        /// </summary>
+        class RowSnapshot : BindingList<object>, ITypedList
+        {
+            readonly object source;
+            readonly PropertyDescriptorCollection properties;
+
+            public RowSnapshot(object source)
+            {
+                this.source = source;
+                properties = ListBindingHelper.GetListItemProperties(source);
+                AllowNew = false;
+                Refresh();
+            }
+
+            public void Refresh()
+            {
+                var list = ListBindingHelper.GetList(source) as System.Collections.IList;
+                RaiseListChangedEvents = false;
+                Clear();
+                for (int i = 0; list != null && i < list.Count; i++)
+                {
+                    try { Add(list[i]); }
+                    catch (ArgumentOutOfRangeException) { break; }
+                }
+                RaiseListChangedEvents = true;
+                ResetBindings();
+            }
+
+            public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors) { return properties; }
+            public string GetListName(PropertyDescriptor[] listAccessors) { return string.Empty; }
+
+            protected override bool SupportsSortingCore
+            {
+                get { return source is IBindingList && ((IBindingList)source).SupportsSorting; }
+            }
+
+            protected override bool IsSortedCore
+            {
+                get { return SupportsSortingCore && ((IBindingList)source).IsSorted; }
+            }
+
+            protected override PropertyDescriptor SortPropertyCore
+            {
+                get { return SupportsSortingCore ? ((IBindingList)source).SortProperty : null; }
+            }
+
+            protected override ListSortDirection SortDirectionCore
+            {
+                get { return SupportsSortingCore ? ((IBindingList)source).SortDirection : ListSortDirection.Ascending; }
+            }
+
+            protected override void ApplySortCore(PropertyDescriptor prop, ListSortDirection direction)
+            {
+                ((IBindingList)source).ApplySort(prop, direction);
+                Refresh();
+            }
         }
 
         static DataGridViewColumn CreateColumn(GridColumn column, GridView view)
