@@ -14,7 +14,9 @@ namespace IxroTro.WebRequester
 
         protected override void InsertItem(int index, WebRequestDetails item)
         {
-            using (TimedLock.Lock(this)) { base.InsertItem(index, item); }
+            // Add works out the index (the count) before this lock is taken, and a request may
+            // leave the queue in between: the index is taken again under the lock.
+            using (TimedLock.Lock(this)) { base.InsertItem(Math.Min(index, Count), item); }
         }
 
         protected override void RemoveItem(int index)

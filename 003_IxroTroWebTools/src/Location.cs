@@ -273,8 +273,8 @@ namespace IxroTro.WebTools
 					string dir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 					string name = GUID + ".txt";
 						
-					_LogFilePath = dir + @"\History\Location\" + LinkAddress.Host.ToLower() + @"\" + name;
-					Directory.CreateDirectory(dir + @"\History\Location\" + LinkAddress.Host.ToLower());
+					_LogFilePath = Path.Combine(dir, "History", "Location", LinkAddress.Host.ToLower(), name);
+					Directory.CreateDirectory(Path.GetDirectoryName(_LogFilePath));
 				}
 
 				return _LogFilePath;

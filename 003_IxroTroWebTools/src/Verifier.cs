@@ -9,7 +9,6 @@ using System.Net;
 using System.Net.Security;
 using System.Xml;
 using System.Xml.Xsl;
-using System.Xml.Xsl.Runtime;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Text;
@@ -18,9 +17,6 @@ using System.Web;
 
 using Majestic12;
 
-using Google.Apis.Drive.v2;
-using Google.Apis.Drive.v2.Data;
-
 using Ionic.Zip;
 
 using IxroTro.Core;
@@ -28,7 +24,6 @@ using IxroTro.Core.ExceptionHandling;
 
 using IxroTro.WebRequester;
 using IxroTro.CsvParser;
-using IxroTro.WebTools.Google;
 
 namespace IxroTro.WebTools
 {
@@ -457,7 +452,7 @@ namespace IxroTro.WebTools
       if (location.LinkAddress.Host == StartingAddress.Host)
         if (location.IsHtml.GetValueOrDefault() || !location.IsHtml.HasValue)
           return WebRequestPriority.High;
-      return WebRequestPriority.Normal;
+      return WebRequestPriority.Medium;
     }
 
     /// <summary>
@@ -1733,7 +1728,6 @@ namespace IxroTro.WebTools
     public void ExportToLinksCsv(string filePath)
     {
       using (FileStream f = File.Open(filePath, FileMode.Create, FileAccess.Write)) {
-        FilePath = filePath;
         ExportToLinksCsv(f);
         f.Flush();
         f.Close();
@@ -1915,9 +1909,10 @@ namespace IxroTro.WebTools
               ((IXmlSerializable)Locations).ReadXml(reader);
               foreach (Location l in Locations) {
                 l.StatusChanged += new EventHandler<StatusChangedEventArgs>(Location_StatusChanged);
-                // A second location with the same UniqueUri makes Add throw.
+                // A second location with the same UniqueUri makes Add throw. A session opened
+                // again takes over its GUIDs from the copy already open.
                 LocationDictionary.Add(l.LinkAddress.UniqueUri, l);
-                GlobalLocations.Add(l.GUID, l);
+                GlobalLocations[l.GUID] = l;
               }
               break;
             case "Links":
@@ -1998,7 +1993,8 @@ namespace IxroTro.WebTools
       if (string.IsNullOrEmpty(host)) return null;
       using (TimedLock.Lock(_RobotsTxtList)) {
         if (_RobotsTxtList.ContainsKey(host)) return _RobotsTxtList[host];
-        throw(new Exception("NOT IMPLEMENTED"));
+        // The request queue keeps each host's robots.txt, once it has fetched it.
+        return WebRequestManager.Instance.Hosts.GetHost(host).RobotsTxt;
       }
     }
 
@@ -2012,11 +2008,12 @@ namespace IxroTro.WebTools
       } catch(Exception ex) {
         try {
           // An unknown scheme is retried with every word-and-colon run replaced by "http:". If the
-          // retry throws, the first exception is rethrown.
+          // retry throws, the first exception is rethrown, and so is any other failure.
           if (ex.Message.StartsWith("The URI prefix is not recognized")) {
             Uri basicUri = new Uri(_UriPrefix.Replace(uri.ToString(),"http:"));
             request = WebRequest.Create(basicUri);
-          }
+          } else
+            throw;
         } catch {
           throw(ex);
         }

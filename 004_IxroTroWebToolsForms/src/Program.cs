@@ -17,6 +17,7 @@ namespace IxroTro.WebTools.Forms
             { "phrases", args => new PhraseBuilder() },
             { "passwordhash", args => new Dx.XtraFormPasswordHash() },
             { "parser", args => new Dx.XtraFormParser() },
+            { "verifier", args => new VerifierForm() },
         };
 
         [STAThread]

@@ -1,0 +1,9 @@
+namespace IxroTro.WebTools
+{
+    public enum LocationMessageLevel
+    {
+        Error,
+        Warning,
+        Information
+    }
+}

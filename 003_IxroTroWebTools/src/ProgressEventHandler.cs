@@ -1,0 +1,4 @@
+namespace IxroTro.WebTools
+{
+    public delegate void ProgressEventHandler(object sender, ProgressEventArgs e);
+}
