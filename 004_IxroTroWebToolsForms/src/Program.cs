@@ -19,6 +19,7 @@ namespace IxroTro.WebTools.Forms
             { "passwordhash", args => new Dx.XtraFormPasswordHash() },
             { "parser", args => new Dx.XtraFormParser() },
             { "backlinkfinder", args => new BackLinkFinder() },
+            { "verifier", args => new VerifierForm() },
         };
 
         [STAThread]
