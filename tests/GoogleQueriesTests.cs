@@ -45,7 +45,7 @@ namespace IxroTro.Tests
         /// An https server on 127.0.0.1 (certificate tests/localhost.pfx), one request per
         /// connection, answering with the handler's status and body.
         /// </summary>
-        sealed class TlsServer : IDisposable
+        internal sealed class TlsServer : IDisposable
         {
             readonly TcpListener _Listener = new TcpListener(IPAddress.Loopback, 0);
             readonly Func<Uri, Tuple<int, string>> _Handler;
@@ -107,7 +107,7 @@ namespace IxroTro.Tests
         /// The queue starts a run at once only a second after its last run; sooner, a request
         /// waits for the timer. The tests queue after that second.
         /// </summary>
-        static void WaitForQueueRun()
+        internal static void WaitForQueueRun()
         {
             FieldInfo lastProgress = typeof(WebRequestManager).GetField("_LastProgress", BindingFlags.Instance | BindingFlags.NonPublic);
             TimeSpan wait = ((DateTime)lastProgress.GetValue(WebRequestManager.Instance)).AddMilliseconds(1050) - DateTime.Now;

@@ -281,7 +281,7 @@ namespace IxroTro.WebTools.Forms
 					var pot = k.SearchPotential;
 					foreach ( var r in k.SearchResult.ResultItems )
 						{
-						if ( r.Type == HtmlParsers.GoogleSearchResultItemType.Suggestion )
+						if ( r.Type == HtmlParsers.GoogleSearchResultItemType.SomethingDifferent )
 							{
 							if ( !sugg.ContainsKey( r.Title ) )
 								sugg.Add( r.Title,pot );
@@ -326,7 +326,7 @@ namespace IxroTro.WebTools.Forms
 					{
 					foreach ( var r in k.SearchResult.ResultItems )
 						{
-						if ( r.Type == HtmlParsers.GoogleSearchResultItemType.Advertiser && r.DomainUrl.StartsWith( "http" ) && r.DomainUrl != "http://" && r.DomainUrl != "https://" )
+						if ( r.Type == HtmlParsers.GoogleSearchResultItemType.Advert && r.DomainUrl.StartsWith( "http" ) && r.DomainUrl != "http://" && r.DomainUrl != "https://" )
 							{
 							var domainURI = new Uri(r.DomainUrl);
 							var domain = domainURI.Host;

@@ -102,7 +102,7 @@ namespace IxroTro.WebTools.Forms
                 if (phrase.SearchResult != null)
                     if (phrase.SearchResult != null)
                         foreach (GoogleSearchResultItem item in phrase.SearchResult.ResultItems)
-                            if (item.Type == GoogleSearchResultItemType.RelatedSearchProvidedByGoogle)
+                            if (item.Type == GoogleSearchResultItemType.RelatedTerm)
                             {
                                 // The same related search can come from several selected phrases.
                                 // Its score is the sum of their SearchPotential, so a title seen
@@ -216,7 +216,7 @@ namespace IxroTro.WebTools.Forms
             {
                  // A non-null GetSearchResults_Request marks a phrase whose search request is
                  // still pending; only those are counted.
-                 String error = phrase.GetSearchResults_Request;
+                 WebRequestDetails error = phrase.GetSearchResults_Request;
                  if (error != null)
                      toremove += 1;            
             }

@@ -7,9 +7,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraSpreadsheet;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using IxroTro.CsvParser;
@@ -184,7 +182,6 @@ namespace IxroTro.WebTools.Forms
 
                         sw.Flush();
                         fs.Flush();
-                        fs.Close();
                     }
                 }
             }
@@ -236,7 +233,6 @@ namespace IxroTro.WebTools.Forms
                         }
                         sw.Flush();
                         fs.Flush();
-                        fs.Close();
                     }
                 }
             }

@@ -144,6 +144,8 @@ namespace IxroTro.WebTools.Forms
             }
         }
 
+        private Verifier _Verifier;
+
         /// <summary>
         /// Used to Verify DataSource Items can Save
         /// </summary>
@@ -319,7 +321,7 @@ namespace IxroTro.WebTools.Forms
         /// <param name="e"></param>
         private void buttonImport_Click(object sender, EventArgs e)
         {
-            Import(KeyPhraseCollection.PhraseScope.local);
+            Import(KeyPhraseCollection.PhraseScope.Local);
         }
 
         /// <summary>
@@ -329,12 +331,12 @@ namespace IxroTro.WebTools.Forms
         /// <param name="e"></param>
         private void button35_Click(object sender, EventArgs e)
         {
-            Import(KeyPhraseCollection.PhraseScope.global);
+            Import(KeyPhraseCollection.PhraseScope.Global);
         }
 
         private void button34_Click(object sender, EventArgs e)
         {
-            Import(KeyPhraseCollection.PhraseScope.both);
+            Import(KeyPhraseCollection.PhraseScope.National);
 
         }
 

@@ -17,7 +17,19 @@ namespace IxroTro.WebTools.Forms
             { "phrases", args => new PhraseBuilder() },
             { "passwordhash", args => new Dx.XtraFormPasswordHash() },
             { "parser", args => new Dx.XtraFormParser() },
+            { "keyphrases", args => OpenKeyPhrases(args) },
         };
+
+        /// <summary>
+        /// The key-phrase window, with the project file named by the first argument, if any, loaded.
+        /// </summary>
+        static Form OpenKeyPhrases(string[] args)
+        {
+            KeyPhraseForm form = new KeyPhraseForm();
+            if (args.Length > 0)
+                form.LoadFile(args[0]);
+            return form;
+        }
 
         [STAThread]
         static int Main(string[] args)
@@ -30,6 +42,14 @@ namespace IxroTro.WebTools.Forms
                 return 2;
             }
 
+            // .NET shows an exception that a window's handler leaves uncaught in its
+            // ThreadExceptionDialog and lets the user carry on; Mono would end the program.
+            Application.ThreadException += (sender, e) =>
+            {
+                using (ThreadExceptionDialog dialog = new ThreadExceptionDialog(e.Exception))
+                    if (dialog.ShowDialog() == DialogResult.Abort)
+                        Application.Exit();
+            };
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(create(args.Skip(1).ToArray()));

@@ -61,6 +61,20 @@ namespace IxroTro.WebTools.Forms.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to https://profiles.google.com/
+        ///https://twitter.com/
+        ///https://www.facebook.com/
+        ///http://www.hotfrog.com.au/
+        ///http://www.startlocal.com.au/
+        ///http://www.truelocal.com.au/.
+        /// </summary>
+        internal static string LinkBuildingUrls {
+            get {
+                return ResourceManager.GetString("LinkBuildingUrls", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap Web {
