@@ -32,6 +32,7 @@ namespace IxroTro.Tests
                 var closer = new Timer { Interval = 500 };
                 closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form && !(f is XtraFormWebRequestMonitor)).ToList()) { boxes.Add(box.Text); box.Close(); } };
                 closer.Start();
+                form.Disposed += (s, e) => closer.Dispose();
 
                 Assert.False(Field<XtraScrollableControl>(form, "xtraScrollableControl1").Visible);
                 Field<BarEditItem>(form, "barEditItemUrl").EditValue = "site.test";
@@ -79,9 +80,9 @@ namespace IxroTro.Tests
                 Field<BarDockControl>(form, "barDockControlTop").Controls.OfType<MenuStrip>().Single().Items.Cast<ToolStripMenuItem>()
                     .Single(i => i.Text == "Tools").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Monitor Requests...").PerformClick();
                 Application.DoEvents();
-                XtraFormWebRequestMonitor monitor = Application.OpenForms.OfType<XtraFormWebRequestMonitor>().Single();
-                Assert.Same(project.WebRequestLists, Field<GridControl>(monitor, "gridControl1").DataSource);
-                monitor.Close();
+                using (XtraFormWebRequestMonitor monitor = Application.OpenForms.OfType<XtraFormWebRequestMonitor>().Single())
+                    Assert.Same(project.WebRequestLists, Field<GridControl>(monitor, "gridControl1").DataSource);
+                project.Stop();
             }
         }
     }

@@ -1,13 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Security;
 using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
+using IxroTro.WebRequester;
 
 namespace IxroTro.Tests
 {
@@ -17,6 +20,8 @@ namespace IxroTro.Tests
     /// to it directly, https ones through a CONNECT tunnel that it ends itself with the test
     /// certificate localhost.pfx. So a client whose address is fixed in the code reaches it
     /// unchanged. One request per connection; each request is recorded and answered by the handler.
+    /// Answers say Proxy-Connection: close as well, the header Mono reads on an answer through a
+    /// proxy; without it Mono may send its next request on the connection this server has closed.
     /// </summary>
     sealed class LocalWebServer : IDisposable
     {
@@ -54,6 +59,8 @@ namespace IxroTro.Tests
 
         /// <summary>
         /// Makes this server the proxy of every new request and trusts its certificate, until disposed.
+        /// Disposing first waits until the request queue is empty: a request made meanwhile keeps this
+        /// proxy, and ending later without it would mark its host unreachable for the tests after.
         /// </summary>
         public IDisposable UseAsProxy()
         {
@@ -63,6 +70,10 @@ namespace IxroTro.Tests
             ServicePointManager.ServerCertificateValidationCallback = (sender, cert, chain, errors) => true;
             return new Restore(() =>
             {
+                var manager = WebRequestManager.Instance;
+                for (var clock = Stopwatch.StartNew(); (manager.Active.Count > 0 || manager.Queues.Values.Any(queue => queue.Count > 0))
+                    && clock.Elapsed < TimeSpan.FromSeconds(60); Thread.Sleep(100))
+                    manager.KickStart();
                 WebRequest.DefaultWebProxy = oldProxy;
                 ServicePointManager.ServerCertificateValidationCallback = oldCallback;
             });
@@ -110,7 +121,7 @@ namespace IxroTro.Tests
                 var response = handler(request);
                 byte[] data = Encoding.UTF8.GetBytes(response.Body);
                 Write(stream, "HTTP/1.1 " + response.Status + " X\r\nContent-Type: " + response.ContentType +
-                    "\r\nContent-Length: " + data.Length + "\r\nConnection: close\r\n" + response.ExtraHeaders + "\r\n");
+                    "\r\nContent-Length: " + data.Length + "\r\nConnection: close\r\nProxy-Connection: close\r\n" + response.ExtraHeaders + "\r\n");
                 stream.Write(data, 0, data.Length);
                 stream.Flush();
                 stream.Close();

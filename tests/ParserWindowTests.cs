@@ -29,6 +29,7 @@ namespace IxroTro.Tests
                 var closer = new Timer { Interval = 500 };
                 closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) { boxes.Add(box.Text); box.Close(); } };
                 closer.Start();
+                form.Disposed += (s, e) => closer.Dispose();
                 var progress = Field<BarEditItem>(form, "barEditItemProgress");
                 // The window sets the bar's value before its caption, so each change notes the caption shown until then.
                 var captions = new List<string>();

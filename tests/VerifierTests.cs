@@ -53,9 +53,10 @@ namespace IxroTro.Tests
         }
 
         /// <summary>
-        /// Waits until the condition holds, running pump meanwhile. Once the crawl has begun, the
-        /// crawl delays the Verifier gives its starting host are taken off and the queue is kicked
-        /// (it runs at most once a second), so the test runs fast.
+        /// Waits until the condition holds, running pump meanwhile and once more after (a window shows
+        /// the last changes on its next turn). Once the crawl has begun, the crawl delays the Verifier
+        /// gives its starting host are taken off and the queue is kicked (it runs at most once a
+        /// second), so the test runs fast.
         /// </summary>
         public static void WaitFor(Verifier verifier, Func<bool> condition, Action pump)
         {
@@ -69,6 +70,7 @@ namespace IxroTro.Tests
                     WebRequestManager.Instance.KickStart();
                 }
             }
+            pump();
             Assert.True(condition(), "timed out");
         }
 

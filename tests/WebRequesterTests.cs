@@ -216,7 +216,7 @@ namespace IxroTro.Tests
                 Host refusedHost = FastHost("refused.test");
                 Watcher missing = new Watcher(), refused = new Watcher();
                 WebRequestDetails notFound = Queue(Request("http://missing.test/gone", server.Port), WebRequestPriority.Medium, missing);
-                WebRequestDetails noServer = Manager.QueueRequest(Request("http://refused.test/", refusedPort), WebRequestPriority.Medium, refused.StatusChanged);
+                WebRequestDetails noServer = Queue(Request("http://refused.test/", refusedPort), WebRequestPriority.Medium, refused);
                 missing.WaitForEnd();
                 refused.WaitForEnd();
 

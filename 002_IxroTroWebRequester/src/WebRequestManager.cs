@@ -555,8 +555,9 @@ namespace IxroTro.WebRequester
                     case WebRequestStatus.Aborted:
                     case WebRequestStatus.Errored:
                         // Terminal states free a slot in Active. A failed removal is ignored
-                        // because the entry may already be gone.
-                        try { Active.Remove(webRequestDetails); }
+                        // because the entry may already be gone. Requests end on several threads
+                        // at once, so the removal takes the lock under which ProgressHandler adds.
+                        try { using (TimedLock.Lock(_ActiveSync)) { Active.Remove(webRequestDetails); } }
                         catch (Exception) { }
                         break;
                     default:

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Windows.Forms;
 using IxroTro.Core.Binding;
 using IxroTro.WebTools.Forms.Reports;
@@ -13,11 +15,14 @@ namespace IxroTro.WebTools.Forms
     public partial class VerifierForm : Form
     {
         private Verifier _Verifier;
+        private WindowCopy<Location> _Locations;
+        private WindowCopy<LocationLink> _Links;
 
         public VerifierForm()
         {
             InitializeComponent();
             SetVerifier(new Verifier());
+            Disposed += (sender, e) => { _Locations.Detach(); if (_Links != null) _Links.Detach(); };
         }
 
         public Verifier Verifier
@@ -32,7 +37,9 @@ namespace IxroTro.WebTools.Forms
             // its columns under Mono.
             locationLinkGridView.DataSource = new LocationLinkCollection();
             locationGridView.Verifier = verifier;
-            locationGridView.DataSource = verifier.Locations;
+            if (_Locations != null) _Locations.Detach();
+            _Locations = new WindowCopy<Location>(this, verifier.Locations);
+            locationGridView.DataSource = _Locations;
             textBoxAddress.Text = verifier.StartingUri == null ? string.Empty : verifier.StartingUri.AbsoluteUri;
         }
 
@@ -111,7 +118,70 @@ namespace IxroTro.WebTools.Forms
 
         private void locationGridView_CurrentLocationChanged(object sender, ItemEventArgs<Location> e)
         {
-            locationLinkGridView.DataSource = e.Item == null ? new LocationLinkCollection() : e.Item.OutgoingLinks;
+            if (_Links != null) _Links.Detach();
+            _Links = e.Item == null ? null : new WindowCopy<LocationLink>(this, e.Item.OutgoingLinks);
+            locationLinkGridView.DataSource = e.Item == null ? new LocationLinkCollection() : (object)_Links;
+        }
+
+        /// <summary>
+        /// What a grid shows of a list that the crawl changes on other threads: a copy, taken again
+        /// on the window's thread once for any number of changes, so the grid never reads the list
+        /// while it changes.
+        /// </summary>
+        private class WindowCopy<T> : BindingList<T>
+        {
+            private readonly Control _Window;
+            private readonly IBindingList _Source;
+            private bool _Pending;
+
+            public WindowCopy(Control window, IBindingList source)
+            {
+                _Window = window;
+                _Source = source;
+                // The copy raises only its own Reset: a change of an item on the crawl's thread
+                // would otherwise reach the grid on that thread.
+                RaiseListChangedEvents = false;
+                _Source.ListChanged += Source_ListChanged;
+                Copy();
+            }
+
+            public void Detach()
+            {
+                _Source.ListChanged -= Source_ListChanged;
+            }
+
+            private void Source_ListChanged(object sender, ListChangedEventArgs e)
+            {
+                if (!_Window.IsHandleCreated)
+                {
+                    Copy();
+                    return;
+                }
+                if (_Pending) return;
+                _Pending = true;
+                try
+                {
+                    _Window.BeginInvoke(new MethodInvoker(Copy));
+                }
+                catch (InvalidOperationException)
+                {
+                    _Pending = false;
+                }
+            }
+
+            private void Copy()
+            {
+                _Pending = false;
+                Clear();
+                IList<T> source = (IList<T>)_Source;
+                for (int i = 0; i < source.Count; i++)
+                {
+                    // An item taken away meanwhile ends the copy; its change brings the next one.
+                    try { Add(source[i]); }
+                    catch (ArgumentOutOfRangeException) { break; }
+                }
+                OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
+            }
         }
 
         private void locationLinkGridView_SelectLocationClicked(object sender, ItemEventArgs<Location> e)

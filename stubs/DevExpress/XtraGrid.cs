@@ -94,11 +94,15 @@ namespace DevExpress.XtraGrid
 
         /// <summary>
         /// The source may change on a request's thread: its rows are copied again on the grid's own
-        /// thread, once for any number of changes in between.
+        /// thread, once for any number of changes in between. A grid on a tab not shown yet has no
+        /// window of its own, so the nearest one around it (its form's) takes the copy there.
         /// </summary>
         void Source_ListChanged(object sender, ListChangedEventArgs e)
         {
-            if (!IsHandleCreated)
+            Control window = this;
+            while (window != null && !window.IsHandleCreated)
+                window = window.Parent;
+            if (window == null)
             {
                 RefreshRows();
                 return;
@@ -108,12 +112,20 @@ namespace DevExpress.XtraGrid
             refreshPending = true;
             try
             {
-                BeginInvoke(new MethodInvoker(() => { refreshPending = false; RefreshRows(); }));
+                window.BeginInvoke(new MethodInvoker(() => { refreshPending = false; RefreshRows(); }));
             }
             catch (InvalidOperationException)
             {
                 refreshPending = false;
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // The source outlives the window: a closed grid stops following it.
+            if (disposing && watched != null)
+                watched.ListChanged -= Source_ListChanged;
+            base.Dispose(disposing);
         }
 
         void RefreshRows()
