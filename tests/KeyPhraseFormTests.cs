@@ -30,6 +30,9 @@ namespace IxroTro.Tests
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             Directory.CreateDirectory(_Dir);
+            // Mono's file dialog opens in the folder it used last, else on the desktop, and will not
+            // save while the folder it shows is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
         }
 
         public void Dispose()
