@@ -269,9 +269,10 @@ namespace IxroTro.Tests
                 try
                 {
                     Manager.Paused = true;
+                    // Stop comes as the second page's request starts, before the queue has it: that one ends at once.
+                    project.PropertyChanged += (s, e) => { if (e.PropertyName == "WebRequestsTotal" && project.WebRequestsTotal == 2) project.Stop(); };
                     project.ImportFromUserData(new[] { "http://stop1.test/a", "http://stop2.test/b" });
-                    Assert.Equal(2, project.WebRequestsActive);
-                    project.Stop();
+                    Assert.Equal("!Status: Aborted", project.BackLinkPages.Single(p => p.URL == "http://stop2.test/b").Title);
                 }
                 finally
                 {
@@ -282,6 +283,27 @@ namespace IxroTro.Tests
                 Assert.All(project.BackLinkPages, page => Assert.Equal("!Status: Aborted", page.Title));
                 Assert.All(project.BackLinkDomains, domain => Assert.Equal(0, domain.ActiveRequests));
                 Assert.Empty(server.Requests);
+            }
+        }
+
+        [Fact]
+        public void Check_EndsAPageThatRobotsTxtDisallowsAndItsRequests()
+        {
+            using (var server = new LocalWebServer(request => request.Uri.AbsolutePath == "/robots.txt"
+                ? new LocalWebServer.Response { ContentType = "text/plain", Body = "User-agent: *\nDisallow: /private/\n" } : Serve(request, false)))
+            using (server.UseAsProxy())
+            {
+                FastHosts("robots.test");
+                var project = new BackLinkProject { DomainName = "site.test" };
+                project.ImportFromUserData(new[] { "http://robots.test/private/a" });
+                BackLinkPage page = project.BackLinkPages.Single();
+                WaitUntil(() => page.Broken != null, "the check");
+                Assert.StartsWith("!Error: Disallowed by robots.txt", page.Title);
+                Assert.Equal(0, project.WebRequestsActive);
+                Assert.Empty(project.WebRequestLists);
+                Assert.Equal(0, page.BackLinkDomain.ActiveRequests);
+                Assert.Equal(1, page.BackLinkDomain.Progress);
+                Assert.DoesNotContain(server.Requests, r => r.Uri.AbsolutePath.StartsWith("/private/"));
             }
         }
 

@@ -60,6 +60,12 @@ namespace IxroTro.Tests
                 Assert.Equal(2, grid("gridControlPages").Rows.Count);
                 Assert.Equal(2, grid("gridControlLinks").Rows.Count);
                 Assert.Equal(2, grid("gridControlDestinations").Rows.Count);
+                // The cells show the values, not only the rows.
+                Func<string, string[]> cells = name => grid(name).Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)).ToArray();
+                Assert.Contains("linker.test", cells("gridControlDomains"));
+                Assert.Contains("http://linker.test/page.html", cells("gridControlPages"));
+                Assert.Contains("http://linker.test/page.html", cells("gridControlLinks"));
+                Assert.Contains(project.BackLinkDestinations[0].URL, cells("gridControlDestinations"));
 
                 // Working links show green, broken ones red.
                 var links = Field<GridView>(form, "gridViewLinks");

@@ -133,6 +133,12 @@ namespace DevExpress.XtraGrid
             var rows = grid.DataSource as RowSnapshot;
             if (rows == null)
                 return;
+            // A source that gets its list after the grid is bound has other item properties by now: bind its columns again.
+            if (rows.GetItemProperties(null).Count != ListBindingHelper.GetListItemProperties(dataSource).Count)
+            {
+                Bind();
+                return;
+            }
             Point current = grid.CurrentCellAddress;
             int top = grid.FirstDisplayedScrollingRowIndex;
             rows.Refresh();

@@ -167,10 +167,14 @@ namespace IxroTro.WebTools.BackLinks
                                     newValue = Broken == false ? true : false;
 
                                     link.Broken = Broken;
-                                    if (newValue == true && oldValue == false)
-                                        link.Source.ValidatedBackLinkCount++;
-                                    if (oldValue == true && newValue == false)
-                                        link.Source.ValidatedBackLinkCount--;
+                                    // Destinations of one page end on several threads: the page's count changes under its lock.
+                                    using (TimedLock.Lock(link.Source))
+                                    {
+                                        if (newValue == true && oldValue == false)
+                                            link.Source.ValidatedBackLinkCount++;
+                                        if (oldValue == true && newValue == false)
+                                            link.Source.ValidatedBackLinkCount--;
+                                    }
                                 }
                             }
                         }
@@ -256,7 +260,7 @@ namespace IxroTro.WebTools.BackLinks
                 // Redirects are followed by hand in the callback, so each hop is recorded in the
                 // status and counted against the limit.
                 request.AllowAutoRedirect = false;
-                WebRequestDetails = project.WebRequestStart(request, WebRequestPriority.Medium, GetDestination_StatusChanged);
+                project.WebRequestStart(request, WebRequestPriority.Medium, GetDestination_StatusChanged, out WebRequestDetails);
             }
         }
 
@@ -481,7 +485,7 @@ namespace IxroTro.WebTools.BackLinks
                                         // Moves progress half of the remaining distance per hop
                                         // without reaching 1, e.g. 0.5, 0.75, 0.875.
                                         Progress = Progress + ((1 - Progress) / 2);
-                                        WebRequestDetails = request.Project.WebRequestStart(newRequest, WebRequestPriority.Medium, GetDestination_StatusChanged);
+                                        request.Project.WebRequestStart(newRequest, WebRequestPriority.Medium, GetDestination_StatusChanged, out WebRequestDetails);
                                     }
                                 }
                                 catch (Exception ex)

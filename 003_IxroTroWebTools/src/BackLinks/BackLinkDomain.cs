@@ -361,8 +361,7 @@ namespace IxroTro.WebTools.BackLinks
             GetPageRankTried = true;
 
             HttpWebRequest webRequest = IxroTro.WebTools.Queries.GooglePageRank.CreateRequest(new Uri("http://" + this.Name + "/"));
-            PageRankWebRequestDetails = new BackLinkWebRequestDetails(webRequest, WebRequester.WebRequestPriority.Low, new EventHandler(GetPageRank_StatusChanged), project);
-            project.WebRequestStarted(WebRequester.WebRequestManager.Instance.QueueRequest(PageRankWebRequestDetails));
+            project.WebRequestStart(webRequest, WebRequester.WebRequestPriority.Low, new EventHandler(GetPageRank_StatusChanged), out PageRankWebRequestDetails);
             // Raises ActiveRequests; the status handler lowers it again when the request ends,
             // whatever the outcome.
             RequestStarted(PageRankWebRequestDetails);

@@ -634,7 +634,7 @@ namespace IxroTro.WebTools.BackLinks
             request.AllowAutoRedirect = false;
             // The status callback is called for every state change of this request, including
             // connecting, completion and failure.
-            WebRequestDetails = project.WebRequestStart(request, WebRequestPriority.Medium, new EventHandler(GetBackLinks_StatusChanged));
+            project.WebRequestStart(request, WebRequestPriority.Medium, new EventHandler(GetBackLinks_StatusChanged), out WebRequestDetails);
             RequestStarted(WebRequestDetails);
         }
 

@@ -263,14 +263,15 @@ namespace IxroTro.WebTools.BackLinks
         public WebRequestDetailsList WebRequestLists { get; private set; }
 
         /// <summary>
-        /// Queues request for the project; handler hears each change of its status.
+        /// Queues request for the project; handler hears each change of its status. details (the
+        /// caller's field) is set before the request is queued, so a request that ends at once
+        /// (stopped, disallowed, its host failed) already finds it there.
         /// </summary>
-        public BackLinkWebRequestDetails WebRequestStart(HttpWebRequest request, WebRequestPriority priority, EventHandler handler)
+        public void WebRequestStart(HttpWebRequest request, WebRequestPriority priority, EventHandler handler, out BackLinkWebRequestDetails details)
         {
-            BackLinkWebRequestDetails details = new BackLinkWebRequestDetails(request, priority, handler, this);
+            details = new BackLinkWebRequestDetails(request, priority, handler, this);
             WebRequestStarted(details);
             WebRequestManager.Instance.QueueRequest(details);
-            return details;
         }
 
         public void WebRequestStarted(WebRequestDetails details)
