@@ -251,6 +251,11 @@ namespace IxroTro.Tests
             Assert.Equal(project.BackLinks.Count + 1, File.ReadAllLines(edges).Length);
             Assert.Contains("http://linker.test/page.html,http://www.site.test/gone,Directed,old logo,False,True", File.ReadAllLines(edges));
             Assert.Equal(project.BackLinkPages.Count + project.BackLinkDestinations.Count + 1, File.ReadAllLines(nodes).Length);
+            // A destination's Domain is its own, also in a project with no domain (the finder's).
+            var finder = new BackLinkProject();
+            finder.ImportFromBackLinkChecker(csv);
+            finder.ExportToGephiNodesCsv(nodes);
+            Assert.Contains("http://www.site.test/gone,http://www.site.test/gone,Destination,site.test,,,False,True", File.ReadAllLines(nodes));
 
             string xml = Path.Combine(Path.GetTempPath(), "backlinktests.xml");
             project.ExportToExcelXml(xml);

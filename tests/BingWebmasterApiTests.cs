@@ -183,6 +183,8 @@ namespace IxroTro.Tests
                         context.Response.StatusCode = reply.Contains("<s:Fault>") ? 500 : 200;
                         context.Response.ContentType = "text/xml; charset=utf-8";
                         context.Response.ContentLength64 = data.Length;
+                        // One answer a connection: a kept-alive connection under load left a client's next call unanswered.
+                        context.Response.KeepAlive = false;
                         context.Response.OutputStream.Write(data, 0, data.Length);
                         context.Response.Close();
                     }

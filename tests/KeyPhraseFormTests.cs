@@ -139,6 +139,20 @@ namespace IxroTro.Tests
         }
 
         [Fact]
+        public void Notes_OfASelectedPhraseWithNone_AreTheWordsAlone()
+        {
+            OpenProject();
+            Field<TextBox>(_Form, "textBoxPhrase").Text = "red";
+            Press(_Form, "buttonSelectAll");
+            Field<TextBox>(_Form, "textBoxNotes").Text = "accessory";
+
+            Press(_Form, "buttonNotesSelected");
+
+            DataGridViewRow row = Field<DataGridView>(_Form, "dataGridViewPhrases").Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal("accessory", row.Cells["notesDataGridViewTextBoxColumn"].Value);
+        }
+
+        [Fact]
         public void ExcelExport_WritesTheFilteredRows()
         {
             OpenProject();

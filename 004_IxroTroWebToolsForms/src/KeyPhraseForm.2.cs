@@ -466,11 +466,11 @@ namespace IxroTro.WebTools.Forms
 			// Each word is an instruction. "-w" removes w, "a=b" replaces a with b only when a is
 			// present, and any other word is added unless already there. With notes "b a" and the
 			// input "c a=z -b", the result is "c z".
-			var words = textBoxNotes.Text.ToLower().Split(' ');
+			var words = textBoxNotes.Text.ToLower().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 			foreach(var k in GetSelectedPhrases())
 				{
 				var notes = k.Notes == null ? string.Empty : k.Notes;
-				var terms = new List<string>(notes.ToLower().Split(' '));
+				var terms = new List<string>(notes.ToLower().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
 				foreach(var w in words)
 					{
 					if(w.StartsWith("-"))

@@ -499,7 +499,7 @@ namespace IxroTro.WebTools.BackLinks
                 foreach (BackLinkPage page in Snapshot(BackLinkPages))
                     writer.WriteLine(CsvBuilder.BuildLine(new object[] { page.URL, page.URL, "Page", page.Domain, page.Title, page.DomainPageRank, page.Follow, page.Broken }));
                 foreach (BackLinkDestination destination in Snapshot(BackLinkDestinations))
-                    writer.WriteLine(CsvBuilder.BuildLine(new object[] { destination.URL, destination.URL, "Destination", DomainName, null, null, destination.Follow, destination.Broken }));
+                    writer.WriteLine(CsvBuilder.BuildLine(new object[] { destination.URL, destination.URL, "Destination", new Uri(destination.URL).Host.StandardiseDomain(), null, null, destination.Follow, destination.Broken }));
             }
         }
 
