@@ -67,7 +67,7 @@ namespace IxroTro.Tests
 
                     Reply reply = _Handler(uri);
                     byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + reply.Code + (reply.Code == 200 ? " OK" : " Not Found") +
-                        "\r\nContent-Type: " + reply.ContentType + "\r\nContent-Length: " + reply.Body.Length + "\r\nConnection: close\r\n\r\n");
+                        "\r\nContent-Type: " + reply.ContentType + "\r\nContent-Length: " + reply.Body.Length + "\r\nConnection: close\r\nProxy-Connection: close\r\n\r\n");
                     stream.Write(head, 0, head.Length);
                     stream.Write(reply.Body, 0, reply.Body.Length);
                     stream.Flush();

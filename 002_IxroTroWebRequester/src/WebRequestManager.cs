@@ -828,6 +828,9 @@ namespace IxroTro.WebRequester
                 if (webRequestDetails.Host.HonourRobotsTxt && webRequestDetails.HonourRobotsTxt && webRequestDetails.Host.RobotsTxt != null && webRequestDetails.Host.RobotsTxt.IsDisallowed(webRequestDetails.RequestUri, userAgent))
                 { throw new Exception("Disallowed by robots.txt"); }
 
+                // Raised before the request goes out: its callback may run at once on another thread,
+                // and a RequestSent raised after it would take the request back from its end.
+                webRequestDetails.Status = WebRequestStatus.RequestSent;
                 bool lockTaken = false;
                 try
                 {
@@ -844,7 +847,6 @@ namespace IxroTro.WebRequester
                 webRequestDetails.TimeOfRequestSent = DateTime.Now;
                 if (!asyncResult.CompletedSynchronously)
                 {
-                    webRequestDetails.Status = WebRequestStatus.RequestSent;
                     ThreadPool.RegisterWaitForSingleObject(asyncResult.AsyncWaitHandle, new WaitOrTimerCallback(TimeoutCallback), webRequestDetails, webRequestDetails.Request.Timeout, true);
                 }
             }

@@ -108,10 +108,9 @@ namespace IxroTro.WebTools.BackLinks
                     backLinkDestination.BackLinks.Add(backLink);
                 }
 
+                //update the link count, under the lock, as two pages can add links to one destination at once
+                backLinkDestination.LinkCount++;
             }
-
-            //update the link count
-            backLinkDestination.LinkCount++;
 
             // Only a newly created destination is checked, so each URL's status is fetched at most
             // once through this method, however many links point at it.
