@@ -916,8 +916,6 @@ namespace IxroTro.WebRequester
         private void GetResponseCallback(IAsyncResult asyncResult)
         {
             WebRequestDetails webRequestDetails = (WebRequestDetails)(asyncResult.AsyncState);
-            if (webRequestDetails.Status == WebRequestStatus.InQueue)
-            { webRequestDetails.Status = WebRequestStatus.RequestSent; }
 
             LogEvent("GetResponseCallback [" + webRequestDetails.RequestUri.ToString() + "]");
             webRequestDetails.Log += "GetResponseCallback-";
