@@ -33,6 +33,23 @@ namespace IxroTro.Tests
             }
         }
 
+        /// <summary>
+        /// A page's check has ended once its request is let go, after its title, links and counts.
+        /// </summary>
+        internal static bool Checked(BackLinkPage page)
+        {
+            return page.Broken != null && page.WebRequestDetails == null;
+        }
+
+        /// <summary>
+        /// A destination's check has ended once its verdict reached its links (Progress is set last)
+        /// and its status text is written (a broken one's comes after the verdict).
+        /// </summary>
+        internal static bool Checked(BackLinkDestination destination)
+        {
+            return destination.Broken != null && destination.Progress == 1 && !destination.DestinationStatus.StartsWith("<");
+        }
+
         internal static void WaitUntil(Func<bool> done, string what)
         {
             for (var clock = Stopwatch.StartNew(); !done(); Thread.Sleep(100))
@@ -89,8 +106,8 @@ namespace IxroTro.Tests
                 Project.AddBackLinkPageDuplicatePattern("dup.test", "/tag/");
                 Project.ImportFromUserData(new[] { "http://linker.test/page.html", "nolink.test/page.html", "", "http://down.test/page.html",
                     "http://dup.test/tag/a", "http://dup.test/tag/b", "http://www.site.test/own-page" });
-                WaitUntil(() => Project.BackLinkPages.All(p => p.Broken != null || p.Title.StartsWith("[DUPLICATE"))
-                    && Project.BackLinkDestinations.Count == 2 && Project.BackLinkDestinations.All(d => d.Broken != null), "the check");
+                WaitUntil(() => Project.BackLinkPages.All(p => Checked(p) || p.Title.StartsWith("[DUPLICATE"))
+                    && Project.BackLinkDestinations.Count == 2 && Project.BackLinkDestinations.All(Checked), "the check");
             }
 
             public void Dispose()
@@ -302,7 +319,7 @@ namespace IxroTro.Tests
                 var project = new BackLinkProject { DomainName = "site.test" };
                 project.ImportFromUserData(new[] { "http://robots.test/private/a" });
                 BackLinkPage page = project.BackLinkPages.Single();
-                WaitUntil(() => page.Broken != null, "the check");
+                WaitUntil(() => Checked(page) && page.BackLinkDomain.Progress == 1, "the check");
                 Assert.StartsWith("!Error: Disallowed by robots.txt", page.Title);
                 Assert.Equal(0, project.WebRequestsActive);
                 Assert.Empty(project.WebRequestLists);
@@ -354,7 +371,7 @@ namespace IxroTro.Tests
                 BackLinkTests.FastHosts("linker.test", "site.test", "www.site.test");
                 var project = new BackLinkProject { DomainName = "site.test" };
                 project.ImportFromUserData(new[] { "http://linker.test/page.html" });
-                BackLinkTests.WaitUntil(() => project.BackLinkDestinations.Count == 2 && project.BackLinkDestinations.All(d => d.Broken != null), "the check");
+                BackLinkTests.WaitUntil(() => project.BackLinkDestinations.Count == 2 && project.BackLinkDestinations.All(BackLinkTests.Checked), "the check");
                 BackLinkDestination gone = project.BackLinkDestinations.Single(d => d.URL == "http://www.site.test/gone");
                 BackLinkPage linker = project.BackLinkPages.Single();
                 Assert.Equal(true, gone.Broken);
@@ -373,7 +390,7 @@ namespace IxroTro.Tests
                     manager.Paused = false;
 
                     gone.GetDestinationStatus(project, true);
-                    BackLinkTests.WaitUntil(() => gone.Broken != null, "the retry");
+                    BackLinkTests.WaitUntil(() => BackLinkTests.Checked(gone), "the retry");
                 }
                 finally
                 {

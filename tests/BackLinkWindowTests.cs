@@ -47,8 +47,8 @@ namespace IxroTro.Tests
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(20);
                     IxroTro.WebRequester.WebRequestManager.Instance.KickStart();
-                    if (project.BackLinkPages.Count == 2 && project.BackLinkPages.All(p => p.Broken != null)
-                        && project.BackLinkDestinations.Count == 2 && project.BackLinkDestinations.All(d => d.Broken != null))
+                    if (project.BackLinkPages.Count == 2 && project.BackLinkPages.All(BackLinkTests.Checked)
+                        && project.BackLinkDestinations.Count == 2 && project.BackLinkDestinations.All(BackLinkTests.Checked))
                         break;
                 }
                 Application.DoEvents();

@@ -1,10 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
-using System.Text;
 using System.Threading;
 using System.Xml.Linq;
 using IxroTro.WebTools.BingWebmasterApi;
@@ -154,46 +151,29 @@ namespace IxroTro.Tests
         /// </summary>
         internal class SoapStandIn : IDisposable
         {
-            readonly HttpListener listener = new HttpListener();
+            readonly LocalWebServer server;
             public readonly System.Collections.Generic.List<SoapRequest> Requests = new System.Collections.Generic.List<SoapRequest>();
             public readonly string Url;
 
             public SoapStandIn(Func<SoapRequest, string> handler)
             {
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
-                Url = "http://127.0.0.1:" + port + "/webmaster/api.svc/soap";
-                listener.Prefixes.Add("http://127.0.0.1:" + port + "/webmaster/");
-                listener.Start();
-                new Thread(() =>
+                server = new LocalWebServer(http =>
                 {
-                    while (listener.IsListening)
+                    var request = new SoapRequest
                     {
-                        HttpListenerContext context;
-                        try { context = listener.GetContext(); }
-                        catch (Exception) { return; }
-                        var request = new SoapRequest { Action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"') };
-                        using (var reader = new StreamReader(context.Request.InputStream))
-                            request.Body = XDocument.Parse(reader.ReadToEnd()).Root.Element(XName.Get("Body", "http://schemas.xmlsoap.org/soap/envelope/"));
-                        lock (Requests) Requests.Add(request);
-                        string reply = handler(request);
-                        byte[] data = Encoding.UTF8.GetBytes(reply);
-                        context.Response.StatusCode = reply.Contains("<s:Fault>") ? 500 : 200;
-                        context.Response.ContentType = "text/xml; charset=utf-8";
-                        context.Response.ContentLength64 = data.Length;
-                        // One answer a connection: a kept-alive connection under load left a client's next call unanswered.
-                        context.Response.KeepAlive = false;
-                        context.Response.OutputStream.Write(data, 0, data.Length);
-                        context.Response.Close();
-                    }
-                }) { IsBackground = true }.Start();
+                        Action = (http.Headers["SOAPAction"] ?? "").Trim('"'),
+                        Body = XDocument.Parse(http.Body).Root.Element(XName.Get("Body", "http://schemas.xmlsoap.org/soap/envelope/")),
+                    };
+                    lock (Requests) Requests.Add(request);
+                    string reply = handler(request);
+                    return new LocalWebServer.Response { Status = reply.Contains("<s:Fault>") ? 500 : 200, Body = reply };
+                });
+                Url = server.Url + "webmaster/api.svc/soap";
             }
 
             public void Dispose()
             {
-                listener.Close();
+                server.Dispose();
             }
         }
     }

@@ -174,7 +174,8 @@ namespace IxroTro.Tests
                 WaitForQueueRun();
 
                 Assert.Equal(2, project.GetCompetingWebsites(false));
-                WaitUntil(() => blue.LastChecked != null && broken.Status == "Errored", "both searches");
+                // Each search's handler ends with these: blue's status cleared, broken's failure told to the project.
+                WaitUntil(() => blue.Status == "" && broken.Status == "Errored" && project.LastError != DateTime.MinValue, "both searches");
 
                 Assert.Equal(1230, blue.CompetingWebsites);
                 Assert.Equal(3, blue.Position);

@@ -4,6 +4,8 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Web;
@@ -206,11 +208,13 @@ namespace IxroTro.Tests
                 GoogleQueriesTests.WaitForQueueRun();
 
                 Press(_Form, "buttonReGetCompetition");
-                for (var clock = Stopwatch.StartNew(); blue.LastChecked == null && clock.Elapsed < TimeSpan.FromSeconds(30); Thread.Sleep(20))
+                // The handler clears the status last, after the scores (which wait for the window's thread).
+                for (var clock = Stopwatch.StartNew(); blue.Status != "" && clock.Elapsed < TimeSpan.FromSeconds(30); Thread.Sleep(20))
                 {
                     Application.DoEvents();
                     WebRequestManager.Instance.KickStart();
                 }
+                Application.DoEvents();
 
                 Assert.Equal("/search?q=blue+widgets&num=100&ie=UTF-8&oe=UTF-8", google.Requests.Single()["Path"]);
                 Assert.Equal(3, blue.Position);
@@ -221,6 +225,42 @@ namespace IxroTro.Tests
                 Assert.NotEmpty(listChangedOn);
                 Assert.All(listChangedOn, id => Assert.Equal(Thread.CurrentThread.ManagedThreadId, id));
             }
+        }
+
+        [Fact]
+        public void GoogleResults_FromAHostThatFails_EndErroredAgainWhenAskedAgain()
+        {
+            var closedPort = new TcpListener(IPAddress.Loopback, 0);
+            closedPort.Start();
+            int port = ((IPEndPoint)closedPort.LocalEndpoint).Port;
+            closedPort.Stop();
+            Host host = WebRequestManager.Instance.Hosts.GetHost("localhost");
+            host.HonourRobotsTxt = false;
+            host.MinCrawlDelayMilliseconds = 0;
+            host.RandomDelayMilliseconds = 0;
+            _Form.Show();
+            Field<TextBox>(_Form, "textBoxGoogle").Text = "localhost:" + port;
+            Field<TextBox>(_Form, "textBoxWords").Lines = new[] { "blue widgets", "red widgets", "green widgets" };
+            Press(_Form, "buttonAdd");
+            Press(_Form, "buttonSelectAll");
+            var rows = Field<DataGridView>(_Form, "dataGridViewPhrases").Rows.Cast<DataGridViewRow>().ToList();
+
+            // The second press queues phrases while the queue ends the failed host's requests: the
+            // window's thread must not wait for the queue's lock while a request's thread waits for the window.
+            for (int press = 0; press < 2; press++)
+            {
+                GoogleQueriesTests.WaitForQueueRun();
+                Press(_Form, "buttonUpdateSelected");
+                for (var clock = Stopwatch.StartNew(); _Form.Collection.Any(p => p.Status != "Errored") && clock.Elapsed < TimeSpan.FromSeconds(30); Thread.Sleep(20))
+                {
+                    Application.DoEvents();
+                    WebRequestManager.Instance.KickStart();
+                }
+                Application.DoEvents();
+                Assert.Equal(3, rows.Count);
+                Assert.All(rows, row => Assert.Equal("Errored", row.Cells["statusDataGridViewTextBoxColumn"].Value));
+            }
+            Assert.NotNull(host.HostwideException);
         }
     }
 }

@@ -97,7 +97,8 @@ namespace IxroTro.Tests
 
             public void WaitForEnd()
             {
-                Assert.True(Ended.Wait(TimeSpan.FromSeconds(20)), "the request did not end; statuses: " + string.Join(",", Statuses));
+                bool ended = Ended.Wait(TimeSpan.FromSeconds(20));
+                lock (Statuses) Assert.True(ended, "the request did not end; statuses: " + string.Join(",", Statuses));
             }
         }
 
@@ -156,8 +157,10 @@ namespace IxroTro.Tests
                 Host host = FastHost("loaded.test");
                 Watcher watcher = new Watcher();
                 int chunks = 0;
-                WebRequestDetails details = Queue(Request("http://loaded.test/page", server.Port), WebRequestPriority.Medium, watcher);
+                WebRequestDetails details = new WebRequestDetails(Request("http://loaded.test/page", server.Port), WebRequestPriority.Medium, watcher.StatusChanged);
                 details.DataLoaded += (s, e) => Interlocked.Increment(ref chunks);
+                WaitForQueueRun();
+                Manager.QueueRequest(details);
                 watcher.WaitForEnd();
 
                 Assert.Same(details, watcher.Sender);

@@ -669,6 +669,10 @@ namespace IxroTro.WebRequester
                 HttpWebRequest robotsRequest = (HttpWebRequest)CreateWebRequest(new Uri("http://" + webRequestDetails.Host.Names[0] + "/robots.txt"), webRequestDetails.Request);
                 webRequestDetails.RobotsRequest = robotsRequest;
 
+                // Raised before the request goes out: its callback may send the page at once on another
+                // thread, and a RobotsTxtRequestSent raised after it would take the page request back.
+                webRequestDetails.TimeOfRobotsTxtRequestSent = DateTime.Now;
+                webRequestDetails.Status = WebRequestStatus.RobotsTxtRequestSent;
                 IAsyncResult asyncResult = null;
                 bool lockTaken = false;
                 try
@@ -687,10 +691,8 @@ namespace IxroTro.WebRequester
                     { System.Threading.Monitor.Exit(this); }
                 }
 
-                webRequestDetails.TimeOfRobotsTxtRequestSent = DateTime.Now;
                 if (!asyncResult.CompletedSynchronously)
                 {
-                    webRequestDetails.Status = WebRequestStatus.RobotsTxtRequestSent;
                     // The robots wait uses the page request's Timeout and fires at most once.
                     ThreadPool.RegisterWaitForSingleObject(asyncResult.AsyncWaitHandle, new WaitOrTimerCallback(RobotsTimeoutCallback), webRequestDetails, webRequestDetails.Request.Timeout, true);
                 }
@@ -708,10 +710,6 @@ namespace IxroTro.WebRequester
         private void GetRobotsTxtResponseCallback(IAsyncResult asyncResult)
         {
             WebRequestDetails webRequestDetails = (WebRequestDetails)(asyncResult.AsyncState);
-            // When the request completes synchronously, the callback can run before the sender has
-            // set the status.
-            if (webRequestDetails.Status == WebRequestStatus.InQueue)
-            { webRequestDetails.Status = WebRequestStatus.RobotsTxtRequestSent; }
             LogEvent("GetRobotsTxtResponseCallback [" + webRequestDetails.RequestUri.ToString() + "]");
             // A response that arrives after the robots fetch has already timed out or failed is
             // ignored. That path has already moved on to the page fetch.

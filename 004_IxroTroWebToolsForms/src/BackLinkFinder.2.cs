@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.ServiceModel;
 using System.Text;
+using System.Threading;
 using System.Web;
 using System.Windows.Forms;
 using IxroTro.WebTools;
@@ -242,6 +243,16 @@ namespace IxroTro.WebTools.Forms
         }
 
         private void button11_Click(object sender, EventArgs e)
+        {
+            // Under Mono a service call made on the window's thread can resume through the window's
+            // synchronization context, which is waiting for that call: the calls run without it.
+            SynchronizationContext windowContext = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try { QueryBingToConsole(); }
+            finally { SynchronizationContext.SetSynchronizationContext(windowContext); }
+        }
+
+        private void QueryBingToConsole()
         {
             var client = new WebmasterApiClient();
 

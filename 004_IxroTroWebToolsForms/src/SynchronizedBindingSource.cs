@@ -6,8 +6,9 @@ namespace IxroTro.WebTools.Forms
 {
     /// <summary>
     /// A BindingSource whose list changes reach the bound controls on their own thread: a change
-    /// made on another thread (a web request's callback changing a bound item) is raised on the
-    /// thread of SynchronizingObject, and the changing thread waits for it. A control touched from
+    /// made on another thread (a web request's callback changing a bound item) is posted to the
+    /// thread of SynchronizingObject, and the changing thread goes on without waiting for it (it may
+    /// hold a lock that the window's thread is waiting for). A control touched from
     /// another thread can break (Mono's drawing does), so a window whose list changes while
     /// requests run binds through this.
     /// </summary>
@@ -26,7 +27,7 @@ namespace IxroTro.WebTools.Forms
         protected override void OnListChanged(ListChangedEventArgs e)
         {
             if (SynchronizingObject != null && SynchronizingObject.InvokeRequired)
-                SynchronizingObject.Invoke(new Action<ListChangedEventArgs>(base.OnListChanged), new object[] { e });
+                SynchronizingObject.BeginInvoke(new Action<ListChangedEventArgs>(base.OnListChanged), new object[] { e });
             else
                 base.OnListChanged(e);
         }
