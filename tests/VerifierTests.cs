@@ -49,7 +49,9 @@ namespace IxroTro.Tests
 
         public static bool Done(Verifier verifier)
         {
-            return verifier.Locations.Count > 0 && verifier.Locations.ToList().All(l => Final.Contains(l.Status) && l.WebRequestDetails == null);
+            // Under the lock that the crawl's threads take to add a location.
+            lock (verifier.Locations)
+                return verifier.Locations.Count > 0 && verifier.Locations.All(l => Final.Contains(l.Status) && l.WebRequestDetails == null);
         }
 
         /// <summary>
