@@ -4,8 +4,6 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Web;
@@ -101,6 +99,20 @@ namespace IxroTro.Tests
             {
                 timer.Dispose();
             }
+        }
+
+        /// <summary>
+        /// Runs the window and kicks the request queue until done holds (for up to 30 s), then lets
+        /// the window show the last changes.
+        /// </summary>
+        static void PumpUntil(Func<bool> done)
+        {
+            for (var clock = Stopwatch.StartNew(); !done() && clock.Elapsed < TimeSpan.FromSeconds(30); Thread.Sleep(20))
+            {
+                Application.DoEvents();
+                WebRequestManager.Instance.KickStart();
+            }
+            Application.DoEvents();
         }
 
         [Fact]
@@ -209,12 +221,7 @@ namespace IxroTro.Tests
 
                 Press(_Form, "buttonReGetCompetition");
                 // The handler clears the status last, after the scores (which wait for the window's thread).
-                for (var clock = Stopwatch.StartNew(); blue.Status != "" && clock.Elapsed < TimeSpan.FromSeconds(30); Thread.Sleep(20))
-                {
-                    Application.DoEvents();
-                    WebRequestManager.Instance.KickStart();
-                }
-                Application.DoEvents();
+                PumpUntil(() => blue.Status == "");
 
                 Assert.Equal("/search?q=blue+widgets&num=100&ie=UTF-8&oe=UTF-8", google.Requests.Single()["Path"]);
                 Assert.Equal(3, blue.Position);
@@ -230,20 +237,17 @@ namespace IxroTro.Tests
         [Fact]
         public void GoogleResults_FromAHostThatFails_EndErroredAgainWhenAskedAgain()
         {
-            var closedPort = new TcpListener(IPAddress.Loopback, 0);
-            closedPort.Start();
-            int port = ((IPEndPoint)closedPort.LocalEndpoint).Port;
-            closedPort.Stop();
             Host host = WebRequestManager.Instance.Hosts.GetHost("localhost");
             host.HonourRobotsTxt = false;
             host.MinCrawlDelayMilliseconds = 0;
             host.RandomDelayMilliseconds = 0;
             _Form.Show();
-            Field<TextBox>(_Form, "textBoxGoogle").Text = "localhost:" + port;
+            Field<TextBox>(_Form, "textBoxGoogle").Text = "localhost:" + WebRequesterTests.ClosedPort();
             Field<TextBox>(_Form, "textBoxWords").Lines = new[] { "blue widgets", "red widgets", "green widgets" };
             Press(_Form, "buttonAdd");
             Press(_Form, "buttonSelectAll");
             var rows = Field<DataGridView>(_Form, "dataGridViewPhrases").Rows.Cast<DataGridViewRow>().ToList();
+            Assert.Equal(3, rows.Count);
 
             // The second press queues phrases while the queue ends the failed host's requests: the
             // window's thread must not wait for the queue's lock while a request's thread waits for the window.
@@ -251,13 +255,7 @@ namespace IxroTro.Tests
             {
                 GoogleQueriesTests.WaitForQueueRun();
                 Press(_Form, "buttonUpdateSelected");
-                for (var clock = Stopwatch.StartNew(); _Form.Collection.Any(p => p.Status != "Errored") && clock.Elapsed < TimeSpan.FromSeconds(30); Thread.Sleep(20))
-                {
-                    Application.DoEvents();
-                    WebRequestManager.Instance.KickStart();
-                }
-                Application.DoEvents();
-                Assert.Equal(3, rows.Count);
+                PumpUntil(() => _Form.Collection.All(p => p.Status == "Errored"));
                 Assert.All(rows, row => Assert.Equal("Errored", row.Cells["statusDataGridViewTextBoxColumn"].Value));
             }
             Assert.NotNull(host.HostwideException);

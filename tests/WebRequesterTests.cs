@@ -205,13 +205,20 @@ namespace IxroTro.Tests
             }
         }
 
-        [Fact]
-        public void NotFoundAndRefusedConnection_EndErrored()
+        /// <summary>A port of 127.0.0.1 that nothing listens on.</summary>
+        internal static int ClosedPort()
         {
             TcpListener closedPort = new TcpListener(IPAddress.Loopback, 0);
             closedPort.Start();
-            int refusedPort = ((IPEndPoint)closedPort.LocalEndpoint).Port;
+            int port = ((IPEndPoint)closedPort.LocalEndpoint).Port;
             closedPort.Stop();
+            return port;
+        }
+
+        [Fact]
+        public void NotFoundAndRefusedConnection_EndErrored()
+        {
+            int refusedPort = ClosedPort();
 
             using (ProxyServer server = new ProxyServer(uri => Text("gone", 404)))
             {
