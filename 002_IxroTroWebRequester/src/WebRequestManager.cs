@@ -316,6 +316,7 @@ namespace IxroTro.WebRequester
                                                 LogEvent("ProgressHandler (TimedOut) [" + activel.RequestUri.ToString() + "]");
                                                 activel.ErrorException = new Exception("Request Failed to Process (TimedOut)");
                                                 activel.Status = WebRequestStatus.TimedOut;
+                                                activel.Request.Abort();
                                             }
                                         }
 
@@ -716,6 +717,9 @@ namespace IxroTro.WebRequester
             if (webRequestDetails.Host.RobotsTxtStatus != RobotsTxtStatus.Requested)
             {
                 LogEvent("GetRobotsTxtResponseCallback (Not Requested) [" + webRequestDetails.RequestUri.ToString() + "]");
+                try { webRequestDetails.RobotsRequest.EndGetResponse(asyncResult).Close(); }
+                catch (WebException ex) { if (ex.Response != null) { ex.Response.Close(); } }
+                catch (Exception) { }
                 return;
             }
 
@@ -919,7 +923,15 @@ namespace IxroTro.WebRequester
             webRequestDetails.Log += "GetResponseCallback-";
             // A response that arrives after a timeout only counts as a failure. Its status stays
             // TimedOut.
-            if (webRequestDetails.Status == WebRequestStatus.TimedOut) { LogEvent("GetResponseCallback.TimedOut"); ProcessFailure(webRequestDetails); return; }
+            if (webRequestDetails.Status == WebRequestStatus.TimedOut)
+            {
+                LogEvent("GetResponseCallback.TimedOut");
+                ProcessFailure(webRequestDetails);
+                try { webRequestDetails.Request.EndGetResponse(asyncResult).Close(); }
+                catch (WebException ex) { if (ex.Response != null) { ex.Response.Close(); } }
+                catch (Exception) { }
+                return;
+            }
 
             try
             {
@@ -1061,6 +1073,7 @@ namespace IxroTro.WebRequester
             {
                 WebRequestDetails webRequestDetails = (WebRequestDetails)state;
                 LogEvent("RobotsTimeoutCallback [" + webRequestDetails.RequestUri.ToString() + "]: " + timedOut);
+                if (webRequestDetails.Status != WebRequestStatus.RobotsTxtRequestSent) { return; }
                 // A robots timeout leaves the host's robots marked Errored. The page is still
                 // fetched unless the request was aborted.
                 webRequestDetails.Host.RobotsTxtStatus = RobotsTxtStatus.Errored;
