@@ -520,7 +520,8 @@ namespace IxroTro.WebTools.BackLinks
                 System.Net.IPHostEntry hostEntry = System.Net.Dns.EndGetHostEntry(asyncResult);
                 // Only the first returned address is used.
                 backLinkDomain.IPAddress = hostEntry.AddressList[0].ToString();
-                backLinkDomain.IPCBlock = backLinkDomain.IPAddress.Substring(0, backLinkDomain.IPAddress.LastIndexOf("."));
+                int lastDot = backLinkDomain.IPAddress.LastIndexOf(".");
+                backLinkDomain.IPCBlock = lastDot >= 0 ? backLinkDomain.IPAddress.Substring(0, lastDot) : backLinkDomain.IPAddress;
             }
             catch(Exception ex)
             {
