@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Web;
@@ -763,8 +764,8 @@ namespace IxroTro.WebTools.HtmlParsers
                 GoogleSearchResultItem googleSearchResultItem = new GoogleSearchResultItem(m.Index, GoogleSearchResultItemType.Rating, 1);
                 if (!string.IsNullOrWhiteSpace(gg.Captures[0].Value))
                 {
-                    // The rating text is parsed with the current culture's number format.
-                    googleSearchResultItem.AverageRating = double.Parse(HttpUtility.HtmlDecode(gg.Captures[0].Value));
+                    // The rating text is parsed with the invariant culture's number format.
+                    googleSearchResultItem.AverageRating = double.Parse(HttpUtility.HtmlDecode(gg.Captures[0].Value), CultureInfo.InvariantCulture);
                 }
                 if (!string.IsNullOrWhiteSpace(gnr.Captures[0].Value))
                 {
@@ -798,7 +799,7 @@ namespace IxroTro.WebTools.HtmlParsers
                 }
                 if (!string.IsNullOrWhiteSpace(gg.Captures[0].Value))
                 {
-                    googleSearchResultItem.AverageRating = double.Parse(gg.Captures[0].Value);
+                    googleSearchResultItem.AverageRating = double.Parse(gg.Captures[0].Value, CultureInfo.InvariantCulture);
                 }
                 googleSearchResults.ResultItems.Add(googleSearchResultItem);
                 m = m.NextMatch();
@@ -840,7 +841,7 @@ namespace IxroTro.WebTools.HtmlParsers
                 }
                 if (!string.IsNullOrWhiteSpace(gg.Captures[0].Value))
                 {
-                    googleSearchResultItem.AverageRating = double.Parse(gg.Captures[0].Value);
+                    googleSearchResultItem.AverageRating = double.Parse(gg.Captures[0].Value, CultureInfo.InvariantCulture);
                 }
                 googleSearchResults.ResultItems.Add(googleSearchResultItem);
                 m = m.NextMatch();
@@ -866,7 +867,7 @@ namespace IxroTro.WebTools.HtmlParsers
                 GoogleSearchResultItem googleSearchResultItem = new GoogleSearchResultItem(m.Index, GoogleSearchResultItemType.Rating, 8);
                 if (!string.IsNullOrWhiteSpace(gg.Captures[0].Value))
                 {
-                    googleSearchResultItem.AverageRating = double.Parse(gg.Captures[0].Value);
+                    googleSearchResultItem.AverageRating = double.Parse(gg.Captures[0].Value, CultureInfo.InvariantCulture);
                 }
                 googleSearchResults.ResultItems.Add(googleSearchResultItem);
                 m = m.NextMatch();
@@ -883,7 +884,7 @@ namespace IxroTro.WebTools.HtmlParsers
                 }
                 if (!string.IsNullOrWhiteSpace(gg.Captures[0].Value))
                 {
-                    googleSearchResultItem.AverageRating = double.Parse(gg.Captures[0].Value);
+                    googleSearchResultItem.AverageRating = double.Parse(gg.Captures[0].Value, CultureInfo.InvariantCulture);
                 }
                 googleSearchResults.ResultItems.Add(googleSearchResultItem);
                 m = m.NextMatch();
@@ -907,10 +908,10 @@ namespace IxroTro.WebTools.HtmlParsers
                 Group gg = m.Groups["url"];
                 Group g = m.Groups["keyword"];
                 GoogleSearchResultItem googleSearchResultItem = null;
-                // The Brands heading is checked first, so a link that lies after both headings is
-                // recorded as a Brand. A heading found at index 0 is treated as absent. Links
+                // A link that lies after both headings belongs to the nearer heading before it.
+                // A heading found at index 0 is treated as absent. Links
                 // before either heading are ignored.
-                if (brandsStarts > 0 && m.Index > brandsStarts)
+                if (brandsStarts > 0 && m.Index > brandsStarts && !(storesStarts > brandsStarts && m.Index > storesStarts))
                 {
                     googleSearchResultItem = new GoogleSearchResultItem(gg.Index, GoogleSearchResultItemType.Brand, 1);
                 }
