@@ -902,8 +902,8 @@ namespace IxroTro.WebTools.BackLinks {
                 // this ran after the assignment, reassigning the same destination would count it
                 // twice.
                 if ((this._Destination != null)) {
-                    if (((this._Destination.Broken == false) 
-                                && (this._Destination.Broken != null))) {
+                    if (((this.Broken == false) 
+                                && (this.Broken != null))) {
                         this.Source.ValidatedBackLinkCount = (this.Source.ValidatedBackLinkCount - 1);
                     }
                 }
