@@ -679,9 +679,9 @@ namespace IxroTro.WebTools
 				{
 					_InCalcMinimumDepth = true;
 
-					// Only an unset depth or a depth of 0 is recalculated. Any other stored depth
-					// is left as it is.
-					if ((MinimumDepth == 0) || (MinimumDepth == null))
+					// A depth of 0 marks the root and is left as it is. Any other stored depth is
+					// only ever lowered.
+					if (MinimumDepth != 0)
 					{
 						int? IncomingDepth = null;
 						if (this.IncomingLinks != null)
@@ -706,7 +706,7 @@ namespace IxroTro.WebTools
 
 						// Destinations are revisited only when this depth actually changed, which
 						// stops the walk once depths settle.
-						if (MinimumDepth != IncomingDepth)
+						if ((IncomingDepth != null) && ((MinimumDepth == null) || (IncomingDepth < MinimumDepth)))
 						{
 							MinimumDepth = IncomingDepth;
 							if (this.OutgoingLinks != null)
