@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Globalization;
 using System.Web;
 using System.Security.Cryptography.X509Certificates;
 using Google.Apis.Analytics.v3;
@@ -103,9 +104,9 @@ namespace IxroTro.WebTools.Queries
                 sb.AppendLine("Revenue: " + rep.Rows[0][3]);
                 // avgTimeOnSite comes back in seconds and is shown in minutes, e.g. 150 becomes
                 // 2.500. Metric 5 below is stored in minutes as well.
-                sb.AppendLine("Time On Site: " + (double.Parse(rep.Rows[0][4]) / 60.0).ToString("0.000"));
-                sb.AppendLine("Page Views: " + double.Parse(rep.Rows[0][5]).ToString("0.000"));
-                sb.AppendLine("Bounce Rate: " + double.Parse(rep.Rows[0][6]).ToString("0.000"));
+                sb.AppendLine("Time On Site: " + (double.Parse(rep.Rows[0][4], CultureInfo.InvariantCulture) / 60.0).ToString("0.000"));
+                sb.AppendLine("Page Views: " + double.Parse(rep.Rows[0][5], CultureInfo.InvariantCulture).ToString("0.000"));
+                sb.AppendLine("Bounce Rate: " + double.Parse(rep.Rows[0][6], CultureInfo.InvariantCulture).ToString("0.000"));
                 if (toDatabase)
                 {
                     // Metric codes 1 to 7 follow the order of the metrics in the request string,
@@ -113,10 +114,10 @@ namespace IxroTro.WebTools.Queries
                     IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 1, double.Parse(rep.Rows[0][0]), dbReplace);
                     IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 2, double.Parse(rep.Rows[0][1]), dbReplace);
                     IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 3, double.Parse(rep.Rows[0][2]), dbReplace);
-                    IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 4, double.Parse(rep.Rows[0][3]), dbReplace);
-                    IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 5, double.Parse(rep.Rows[0][4]) / 60.0, dbReplace);
-                    IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 6, double.Parse(rep.Rows[0][5]), dbReplace);
-                    IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 7, double.Parse(rep.Rows[0][6]), dbReplace);
+                    IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 4, double.Parse(rep.Rows[0][3], CultureInfo.InvariantCulture), dbReplace);
+                    IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 5, double.Parse(rep.Rows[0][4], CultureInfo.InvariantCulture) / 60.0, dbReplace);
+                    IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 6, double.Parse(rep.Rows[0][5], CultureInfo.InvariantCulture), dbReplace);
+                    IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 7, double.Parse(rep.Rows[0][6], CultureInfo.InvariantCulture), dbReplace);
                 }
             }
 
@@ -400,20 +401,20 @@ namespace IxroTro.WebTools.Queries
                 sb.AppendLine();
                 sb.AppendLine("AdWords Impressions: " + double.Parse(rep.Rows[0][0]).ToString("0"));
                 sb.AppendLine("AdWords Clicks: " + double.Parse(rep.Rows[0][1]).ToString("0"));
-                sb.AppendLine("AdWords CTR: " + double.Parse(rep.Rows[0][2]).ToString("0.00"));
-                sb.AppendLine("AdWords Cost: " + double.Parse(rep.Rows[0][3]).ToString("0.00"));
-                sb.AppendLine("AdWords CPC: " + double.Parse(rep.Rows[0][4]).ToString("0.00"));
+                sb.AppendLine("AdWords CTR: " + double.Parse(rep.Rows[0][2], CultureInfo.InvariantCulture).ToString("0.00"));
+                sb.AppendLine("AdWords Cost: " + double.Parse(rep.Rows[0][3], CultureInfo.InvariantCulture).ToString("0.00"));
+                sb.AppendLine("AdWords CPC: " + double.Parse(rep.Rows[0][4], CultureInfo.InvariantCulture).ToString("0.00"));
                 sb.AppendLine("AdWords Goals: " + double.Parse(rep.Rows[0][5]).ToString("0.00"));
-                sb.AppendLine("AdWords Cost/Goal: " + double.Parse(rep.Rows[0][6]).ToString("0.00"));
+                sb.AppendLine("AdWords Cost/Goal: " + double.Parse(rep.Rows[0][6], CultureInfo.InvariantCulture).ToString("0.00"));
                 sb.AppendLine("AdWords Transactions: " + double.Parse(rep.Rows[0][7]).ToString("0.00"));
-                sb.AppendLine("AdWords Cost/Transaction: " + double.Parse(rep.Rows[0][8]).ToString("0.00"));
+                sb.AppendLine("AdWords Cost/Transaction: " + double.Parse(rep.Rows[0][8], CultureInfo.InvariantCulture).ToString("0.00"));
                 // Only the raw counts and cost are stored (codes 11, 12, 14, 16, 18). CTR, CPC,
                 // cost per goal and cost per transaction are printed only.
                 if (toDatabase)
                 {
                     IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 11, double.Parse(rep.Rows[0][0]), dbReplace);
                     IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 12, double.Parse(rep.Rows[0][1]), dbReplace);
-                    IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 14, double.Parse(rep.Rows[0][3]), dbReplace);
+                    IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 14, double.Parse(rep.Rows[0][3], CultureInfo.InvariantCulture), dbReplace);
                     IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 16, double.Parse(rep.Rows[0][5]), dbReplace);
                     IxroTroDatabase.UpdateYearMonthReportTable(monthlydata, project_id, from.Year, from.Month, 18, double.Parse(rep.Rows[0][7]), dbReplace);
                 }
