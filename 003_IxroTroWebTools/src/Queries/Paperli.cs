@@ -29,19 +29,27 @@ namespace IxroTro.WebTools.Queries
 
             // The whole cache is dropped once a day rather than per entry, so an entry can be
             // reused for up to a day after it was stored.
-            if (_LastClear.AddDays(1) < DateTime.Now)
+            lock (_Cache)
             {
-                _Cache = new Dictionary<string, PaperLiPaper>();
-                _LastClear = DateTime.Now;
+                if (_LastClear.AddDays(1) < DateTime.Now)
+                {
+                    _Cache.Clear();
+                    _LastClear = DateTime.Now;
+                }
             }
 
             HttpWebRequest WReq;
             WebResponse WResp;
             String PageString;
             PaperLiPaper dummyPaper = null;
+            bool cached;
+            lock (_Cache)
+            {
+                cached = _Cache.TryGetValue(paperPath, out dummyPaper);
+            }
             // A cache hit copies only the page metadata into a fresh object; articles are always
             // fetched again below, so the cached instance is never handed out or mutated.
-            if (_Cache.TryGetValue(paperPath, out dummyPaper))
+            if (cached)
             {
                 Paper = new PaperLiPaper();
                 Paper.paperId = dummyPaper.paperId;
