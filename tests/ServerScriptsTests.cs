@@ -48,11 +48,13 @@ namespace IxroTro.Tests
         {
             var builder = new ZeusBuilder();
             builder.ImportMappings(Lines(Mapping + "\nhttp://old.example.com/a,/b"));
+            builder.DomainMappings.Add(new RedirectMapping("old.example.com", "www.example.com"));
 
             string script = builder.GetContents();
 
             Assert.Contains("insensitive match URL into $ with ^/old-page\\.html$" + Environment.NewLine + "if matched" + Environment.NewLine + "match IN:Host into % with ^(.*)$" + Environment.NewLine + "set OUT:Location = http://%1/new-page/", script);
             Assert.Contains("set OUT:Location = http://www.example.com/products/5", script);
+            Assert.Contains("set URL = http://www.example.com/$1" + Environment.NewLine + "set OUT:Location = %{URL}", script);
             Assert.Contains("# ERROR duplicate source detected: /old-page.html", script);
             Assert.Contains("insensitive match IN:Host into $ with ^old\\.example\\.com$", script);
             Assert.Equal(Count(script, "if matched"), Count(script, "endif"));

@@ -111,7 +111,7 @@ namespace IxroTro.WebTools.ServerScripts
                     // destination host.
                     b.AppendLine("match URL into $ with ^/(.*)$");
                     b.AppendLine("if matched");
-                    b.AppendLine("set URL = " + destinationHost.Host + "/$1");
+                    b.AppendLine("set URL = " + destinationHost.Scheme + "://" + destinationHost.Host + "/$1");
                     b.AppendLine("set OUT:Location = %{URL}");
                     b.AppendLine("set OUT:Content-Type = text/html");
                     b.AppendLine("set RESPONSE = 301");
