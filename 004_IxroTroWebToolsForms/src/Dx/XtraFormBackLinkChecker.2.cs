@@ -104,7 +104,7 @@ namespace IxroTro.WebTools.Forms.Dx
 
         private void simpleButtonCognitiveSEOCustomGoTo_Click(object sender, EventArgs e)
         {
-            Process.Start(this.BackLinkProject.CognitiveSEOGotoURL);
+            Process.Start(this.BackLinkProject.CognitiveSEOCustomURL);
         }
 
         private void simpleButtonCognitiveSEOImport_Click(object sender, EventArgs e)
@@ -545,7 +545,10 @@ namespace IxroTro.WebTools.Forms.Dx
                 }
                 catch (Exception ex)
                 {
-                    XtraFormErrorDialog.ShowErrorMessage("Error importing from CSV: " + fileName, null, ex);
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        XtraFormErrorDialog.ShowErrorMessage("Error importing from CSV: " + fileName, null, ex);
+                    });
                 }
             }
         }
