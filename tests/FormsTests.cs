@@ -27,6 +27,21 @@ namespace IxroTro.Tests
         }
 
         [Fact]
+        public void HtAccessBuilder_IisRuleForAnAddressWithAnApostrophe_KeepsItsXmlWellFormed()
+        {
+            using (var form = new HtAccessBuilder())
+            {
+                Field<TextBox>(form, "textBoxSource").Text = "http://www.example.com/it's.html?id='5',http://www.example.com/new/";
+                Field<ComboBox>(form, "comboBoxGenerator").SelectedIndex = 2;
+
+                Click(form, "buttonGenerate");
+
+                Assert.Contains("<match url=\"^it&#39;s\\.html$\" />", Field<TextBox>(form, "textBoxDestination").Text);
+                Assert.Contains("<add input=\"{QUERY_STRING}\" pattern=\"id=&#39;5&#39;\" />", Field<TextBox>(form, "textBoxDestination").Text);
+            }
+        }
+
+        [Fact]
         public void PhraseBuilder_JoinsEveryPhraseOfEachList()
         {
             using (var form = new PhraseBuilder())

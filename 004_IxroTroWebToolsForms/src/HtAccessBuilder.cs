@@ -241,11 +241,11 @@ namespace IxroTro.WebTools.Forms
                                 // Substring(1) drops the leading slash, because the IIS match url
                                 // sees the path without it. HtmlEncode keeps quotes and ampersands
                                 // valid inside the XML attribute.
-                                generate.AppendLine("\t\t\t\t\t<match url=\"^" + Regex.Escape(HttpUtility.HtmlEncode(fromPath.ToString().Substring(1))) + "$\" />");
+                                generate.AppendLine("\t\t\t\t\t<match url=\"^" + HttpUtility.HtmlEncode(Regex.Escape(fromPath.ToString().Substring(1))) + "$\" />");
                                 if (queryString != null)
                                 {
                                     generate.AppendLine("\t\t\t\t\t<conditions>");
-                                    generate.AppendLine("\t\t\t\t\t\t<add input=\"{QUERY_STRING}\" pattern=\"" + Regex.Escape(HttpUtility.HtmlEncode(queryString)) + "\" />");
+                                    generate.AppendLine("\t\t\t\t\t\t<add input=\"{QUERY_STRING}\" pattern=\"" + HttpUtility.HtmlEncode(Regex.Escape(queryString)) + "\" />");
                                     generate.AppendLine("\t\t\t\t\t</conditions>");
                                 }
                                 // The full target address is used, encoded for the attribute.
