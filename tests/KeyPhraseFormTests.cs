@@ -126,6 +126,8 @@ namespace IxroTro.Tests
             File.WriteAllText(csv, "Keyword\tCompetition\tAvg. Monthly Searches\tAvg CPC\nBlue Widgets\t0.85\t1,300\t$1.20\nwidget repair\t0.1\t90\t$0.50\n");
 
             ClickAnsweringFileDialogs(_Form, "buttonImport", csv);
+            Field<TextBox>(_Form, "textBoxPageRank").Text = "4";
+            Field<TextBox>(_Form, "textBoxPageRank").Text = "4x";
             Press(_Form, "buttonSave");
 
             Assert.Equal("NEW By ExactGlobalSearches" + Environment.NewLine + "widget repair", Field<TextBox>(_Form, "textBoxWords").Text);
@@ -136,6 +138,7 @@ namespace IxroTro.Tests
             Assert.Equal(90, saved.FindByPhrase("widget repair").LocalMonthlySearches);
             Assert.Equal(new[] { "mysite.test" }, saved.DomainNames);
             Assert.True(saved.PropertyViews["Phrase"].Visible);
+            Assert.Equal(4, saved.PageRank);
         }
 
         [Fact]

@@ -448,15 +448,19 @@ namespace IxroTro.WebTools.Forms
         /// <param name="e"></param>
         private void textBoxPageRank_TextChanged(object sender, EventArgs e)
         {
-            // An empty box clears PageRank. Any other text goes through Convert.ToInt32, so text
-            // that is not a number throws here.
+            // An empty box clears PageRank. Any other text is parsed as a whole number, and text
+            // that is not a number leaves PageRank as it is.
             if (string.IsNullOrEmpty(textBoxPageRank.Text))
             {
                 DataSource.PageRank = null;
             }
             else
             {
-                DataSource.PageRank = Convert.ToInt32(textBoxPageRank.Text);
+                int pageRank;
+                if (int.TryParse(textBoxPageRank.Text, out pageRank))
+                {
+                    DataSource.PageRank = pageRank;
+                }
             }
         }
 
