@@ -188,7 +188,7 @@ namespace IxroTro.WebTools.Forms
 
 		private void reTryToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			if (this.ContextMenuLocation != null)
+			if (this.ContextMenuLocation != null && !this.backgroundWorkerReTryLocation.IsBusy)
 				this.backgroundWorkerReTryLocation.RunWorkerAsync(ContextMenuLocation);
 		}
 
