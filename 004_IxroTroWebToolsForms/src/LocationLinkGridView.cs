@@ -183,7 +183,10 @@ namespace IxroTro.WebTools.Forms
                 }
                 lastRowIndex = cell.RowIndex;
             }
-            Clipboard.SetText(sb.ToString());
+            if (sb.Length > 0)
+            {
+                Clipboard.SetText(sb.ToString());
+            }
         }
     }
 }
