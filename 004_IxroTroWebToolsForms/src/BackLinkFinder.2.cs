@@ -208,7 +208,7 @@ namespace IxroTro.WebTools.Forms
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(string.Format("Error: {0}", ex.Message));
+                    this.Invoke((MethodInvoker)delegate { MessageBox.Show(string.Format("Error: {0}", ex.Message)); });
                 }
             }
         }
