@@ -248,9 +248,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnAddSiteCompleted(object state) {
-            if ((this.ig != null)) {
+            if ((this._AddSiteCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.ig(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this._AddSiteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnAddSiteRolesCompleted(object state) {
-            if ((this.ih != null)) {
+            if ((this._AddSiteRolesCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.ih(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this._AddSiteRolesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -358,9 +358,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnEnableDisableQueryParameterCompleted(object state) {
-            if ((this.ii != null)) {
+            if ((this._EnableDisableQueryParameterCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.ii(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this._EnableDisableQueryParameterCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -410,9 +410,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnFetchUrlCompleted(object state) {
-            if ((this.ij != null)) {
+            if ((this._FetchUrlCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.ij(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this._FetchUrlCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -41,14 +41,14 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// without notice.
         /// </summary>
         private void OnGetBlockedUrlsCompleted(object state) {
-            if ((this.ik != null)) {
+            if ((this._GetBlockedUrlsCompleted != null)) {
                 // The cast holds because only InvokeAsync posts this callback, and it always
                 // passes this args type.
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
                 // A fault or channel failure arrives here in e.Error rather than being thrown, and
                 // e.Cancelled reports cancellation. e.Results is the one-element array from
                 // OnEndGetBlockedUrls.
-                this.ik(this, new GetBlockedUrlsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetBlockedUrlsCompleted(this, new GetBlockedUrlsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// error are discarded.
         /// </summary>
         private void OnGetChildrenUrlInfoCompleted(object state) {
-            if ((this.il != null)) {
+            if ((this._GetChildrenUrlInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.il(this, new GetChildrenUrlInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetChildrenUrlInfoCompleted(this, new GetChildrenUrlInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// dropped.
         /// </summary>
         private void OnGetChildrenUrlTrafficInfoCompleted(object state) {
-            if ((this.im != null)) {
+            if ((this._GetChildrenUrlTrafficInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.im(this, new GetChildrenUrlTrafficInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetChildrenUrlTrafficInfoCompleted(this, new GetChildrenUrlTrafficInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -285,9 +285,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// attached.
         /// </summary>
         private void OnGetCountryRegionSettingsCompleted(object state) {
-            if ((this.io != null)) {
+            if ((this._GetCountryRegionSettingsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.io(this, new GetCountryRegionSettingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetCountryRegionSettingsCompleted(this, new GetCountryRegionSettingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -348,9 +348,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Without a subscriber on GetCrawlIssuesCompleted, the result and any error are lost.
         /// </summary>
         private void OnGetCrawlIssuesCompleted(object state) {
-            if ((this.iq != null)) {
+            if ((this._GetCrawlIssuesCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.iq(this, new GetCrawlIssuesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetCrawlIssuesCompleted(this, new GetCrawlIssuesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Errors come through e.Error, and nothing is raised when there is no handler.
         /// </summary>
         private void OnGetCrawlSettingsCompleted(object state) {
-            if ((this.ir != null)) {
+            if ((this._GetCrawlSettingsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.ir(this, new GetCrawlSettingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetCrawlSettingsCompleted(this, new GetCrawlSettingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -473,9 +473,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Without a handler on GetCrawlStatsCompleted, the reply and any error are discarded.
         /// </summary>
         private void OnGetCrawlStatsCompleted(object state) {
-            if ((this.it != null)) {
+            if ((this._GetCrawlStatsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.it(this, new GetCrawlStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetCrawlStatsCompleted(this, new GetCrawlStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Errors arrive through e.Error, and nothing is raised when no handler is attached.
         /// </summary>
         private void OnGetDeepLinkCompleted(object state) {
-            if ((this.iu != null)) {
+            if ((this._GetDeepLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.iu(this, new GetDeepLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetDeepLinkCompleted(this, new GetDeepLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -595,9 +595,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Without a subscriber on GetDeepLinkAlgoUrlsCompleted, the result and any error are lost.
         /// </summary>
         private void OnGetDeepLinkAlgoUrlsCompleted(object state) {
-            if ((this.iv != null)) {
+            if ((this._GetDeepLinkAlgoUrlsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.iv(this, new GetDeepLinkAlgoUrlsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetDeepLinkAlgoUrlsCompleted(this, new GetDeepLinkAlgoUrlsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -654,9 +654,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Errors reach the handler through e.Error, and nothing is raised without a handler.
         /// </summary>
         private void OnGetDisavowedLinksCompleted(object state) {
-            if ((this.iw != null)) {
+            if ((this._GetDisavowedLinksCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.iw(this, new GetDisavowedLinksCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetDisavowedLinksCompleted(this, new GetDisavowedLinksCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -715,9 +715,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Without a handler on GetFeedDetailsCompleted, the reply and any error are dropped.
         /// </summary>
         private void OnGetFeedDetailsCompleted(object state) {
-            if ((this.ix != null)) {
+            if ((this._GetFeedDetailsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.ix(this, new GetFeedDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetFeedDetailsCompleted(this, new GetFeedDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

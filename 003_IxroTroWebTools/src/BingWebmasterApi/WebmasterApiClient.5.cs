@@ -27,12 +27,12 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// error are dropped without notice.
         /// </summary>
         private void OnGetFeedsCompleted(object state) {
-            if ((this.iy != null)) {
+            if ((this._GetFeedsCompleted != null)) {
                 // state is the InvokeAsyncCompletedEventArgs that ClientBase builds. A fault or
                 // communication failure from the begin or end step arrives in e.Error instead of
                 // being thrown here.
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.iy(this, new GetFeedsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetFeedsCompleted(this, new GetFeedsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <summary>
@@ -109,9 +109,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// and any error are discarded.
         /// </summary>
         private void OnGetFetchedUrlDetailsCompleted(object state) {
-            if ((this.iz != null)) {
+            if ((this._GetFetchedUrlDetailsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.iz(this, new GetFetchedUrlDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetFetchedUrlDetailsCompleted(this, new GetFetchedUrlDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <summary>
@@ -172,9 +172,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Nothing is thrown on this path.
         /// </summary>
         private void OnGetFetchedUrlsCompleted(object state) {
-            if ((this.ja != null)) {
+            if ((this._GetFetchedUrlsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.ja(this, new GetFetchedUrlsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetFetchedUrlsCompleted(this, new GetFetchedUrlsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetFetchedUrlsAsync(string siteUrl) {
@@ -238,9 +238,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// collected.
         /// </summary>
         private void OnGetKeywordCompleted(object state) {
-            if ((this.jb != null)) {
+            if ((this._GetKeywordCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jb(this, new GetKeywordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetKeywordCompleted(this, new GetKeywordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetKeywordAsync(string q, string country, string language, System.DateTime startDate, System.DateTime endDate) {
@@ -303,9 +303,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
                     retVal};
         }
         private void OnGetKeywordStatsCompleted(object state) {
-            if ((this.jc != null)) {
+            if ((this._GetKeywordStatsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jc(this, new GetKeywordStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetKeywordStatsCompleted(this, new GetKeywordStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetKeywordStatsAsync(string q, string country, string language) {
@@ -365,9 +365,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
                     retVal};
         }
         private void OnGetLinkCountsCompleted(object state) {
-            if ((this.jd != null)) {
+            if ((this._GetLinkCountsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jd(this, new GetLinkCountsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetLinkCountsCompleted(this, new GetLinkCountsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetLinkCountsAsync(string siteUrl, short page) {
@@ -424,9 +424,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
                     retVal};
         }
         private void OnGetPageQueryStatsCompleted(object state) {
-            if ((this.je != null)) {
+            if ((this._GetPageQueryStatsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.je(this, new GetPageQueryStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetPageQueryStatsCompleted(this, new GetPageQueryStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetPageQueryStatsAsync(string siteUrl, string page) {
@@ -480,9 +480,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// lost.
         /// </summary>
         private void OnGetPageStatsCompleted(object state) {
-            if ((this.jf != null)) {
+            if ((this._GetPageStatsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jf(this, new GetPageStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetPageStatsCompleted(this, new GetPageStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetPageStatsAsync(string siteUrl) {
@@ -538,9 +538,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
                     retVal};
         }
         private void OnGetQueryPageDetailStatsCompleted(object state) {
-            if ((this.jg != null)) {
+            if ((this._GetQueryPageDetailStatsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jg(this, new GetQueryPageDetailStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetQueryPageDetailStatsCompleted(this, new GetQueryPageDetailStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetQueryPageDetailStatsAsync(string siteUrl, string query, string page) {
@@ -596,9 +596,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// Error, Cancelled and UserState are forwarded unchanged from the InvokeAsync completion.
         /// </summary>
         private void OnGetQueryPageStatsCompleted(object state) {
-            if ((this.jh != null)) {
+            if ((this._GetQueryPageStatsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jh(this, new GetQueryPageStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetQueryPageStatsCompleted(this, new GetQueryPageStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetQueryPageStatsAsync(string siteUrl, string query) {
@@ -653,9 +653,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// discarded.
         /// </summary>
         private void OnGetQueryParametersCompleted(object state) {
-            if ((this.ji != null)) {
+            if ((this._GetQueryParametersCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.ji(this, new GetQueryParametersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetQueryParametersCompleted(this, new GetQueryParametersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void GetQueryParametersAsync(string siteUrl) {
@@ -711,9 +711,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         /// reading the result.
         /// </summary>
         private void OnGetQueryStatsCompleted(object state) {
-            if ((this.jj != null)) {
+            if ((this._GetQueryStatsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jj(this, new GetQueryStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetQueryStatsCompleted(this, new GetQueryStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <summary>

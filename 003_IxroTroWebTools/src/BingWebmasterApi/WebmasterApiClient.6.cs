@@ -49,9 +49,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetQueryTrafficStatsCompleted(object state) {
-            if ((this.jk != null)) {
+            if ((this._GetQueryTrafficStatsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jk(this, new GetQueryTrafficStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetQueryTrafficStatsCompleted(this, new GetQueryTrafficStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -100,9 +100,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetRankAndTrafficStatsCompleted(object state) {
-            if ((this.jl != null)) {
+            if ((this._GetRankAndTrafficStatsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jl(this, new GetRankAndTrafficStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetRankAndTrafficStatsCompleted(this, new GetRankAndTrafficStatsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetRelatedKeywordsCompleted(object state) {
-            if ((this.jm != null)) {
+            if ((this._GetRelatedKeywordsCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jm(this, new GetRelatedKeywordsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetRelatedKeywordsCompleted(this, new GetRelatedKeywordsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -208,9 +208,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetSiteMovesCompleted(object state) {
-            if ((this.jn != null)) {
+            if ((this._GetSiteMovesCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jn(this, new GetSiteMovesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetSiteMovesCompleted(this, new GetSiteMovesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -259,9 +259,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetSiteRolesCompleted(object state) {
-            if ((this.jo != null)) {
+            if ((this._GetSiteRolesCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jo(this, new GetSiteRolesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetSiteRolesCompleted(this, new GetSiteRolesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -311,9 +311,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetUrlInfoCompleted(object state) {
-            if ((this.jp != null)) {
+            if ((this._GetUrlInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jp(this, new GetUrlInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetUrlInfoCompleted(this, new GetUrlInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -364,9 +364,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetUrlLinksCompleted(object state) {
-            if ((this.jq != null)) {
+            if ((this._GetUrlLinksCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jq(this, new GetUrlLinksCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetUrlLinksCompleted(this, new GetUrlLinksCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -416,9 +416,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetUrlSubmissionQuotaCompleted(object state) {
-            if ((this.jr != null)) {
+            if ((this._GetUrlSubmissionQuotaCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jr(this, new GetUrlSubmissionQuotaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetUrlSubmissionQuotaCompleted(this, new GetUrlSubmissionQuotaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetUrlTrafficInfoCompleted(object state) {
-            if ((this.js != null)) {
+            if ((this._GetUrlTrafficInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.js(this, new GetUrlTrafficInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetUrlTrafficInfoCompleted(this, new GetUrlTrafficInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnGetUserSitesCompleted(object state) {
-            if ((this.jt != null)) {
+            if ((this._GetUserSitesCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jt(this, new GetUserSitesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._GetUserSitesCompleted(this, new GetUserSitesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -566,9 +566,9 @@ namespace IxroTro.WebTools.BingWebmasterApi {
         }
         
         private void OnRemoveBlockedUrlCompleted(object state) {
-            if ((this.ju != null)) {
+            if ((this._RemoveBlockedUrlCompleted != null)) {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.ju(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this._RemoveBlockedUrlCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

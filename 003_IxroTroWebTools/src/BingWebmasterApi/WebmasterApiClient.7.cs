@@ -55,10 +55,10 @@ namespace IxroTro.WebTools.BingWebmasterApi
         
         private void OnRemoveCountryRegionSettingsCompleted(object state)
         {
-            if ((this.jv != null))
+            if ((this._RemoveCountryRegionSettingsCompleted != null))
             {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jv(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this._RemoveCountryRegionSettingsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -119,10 +119,10 @@ namespace IxroTro.WebTools.BingWebmasterApi
         
         private void OnRemoveDisavowLinkCompleted(object state)
         {
-            if ((this.jw != null))
+            if ((this._RemoveDisavowLinkCompleted != null))
             {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jw(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this._RemoveDisavowLinkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -183,10 +183,10 @@ namespace IxroTro.WebTools.BingWebmasterApi
         
         private void OnRemoveFeedCompleted(object state)
         {
-            if ((this.jx != null))
+            if ((this._RemoveFeedCompleted != null))
             {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jx(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this._RemoveFeedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -246,10 +246,10 @@ namespace IxroTro.WebTools.BingWebmasterApi
         
         private void OnRemoveQueryParameterCompleted(object state)
         {
-            if ((this.jy != null))
+            if ((this._RemoveQueryParameterCompleted != null))
             {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jy(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this._RemoveQueryParameterCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -308,10 +308,10 @@ namespace IxroTro.WebTools.BingWebmasterApi
         
         private void OnRemoveSiteCompleted(object state)
         {
-            if ((this.jz != null))
+            if ((this._RemoveSiteCompleted != null))
             {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.jz(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this._RemoveSiteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -370,10 +370,10 @@ namespace IxroTro.WebTools.BingWebmasterApi
         
         private void OnRemoveSiteRoleCompleted(object state)
         {
-            if ((this.ka != null))
+            if ((this._RemoveSiteRoleCompleted != null))
             {
                 System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWebmasterApi>.InvokeAsyncCompletedEventArgs)(state));
-                this.ka(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this._RemoveSiteRoleCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
