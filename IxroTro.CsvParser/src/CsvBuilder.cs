@@ -8,7 +8,7 @@ namespace IxroTro.CsvParser
 	public class CsvBuilder
 	{
 		/// <summary>
-		/// BuildLine writes a literal comma rather than using this constant.
+		/// The separator that BuildLine writes between fields.
 		/// </summary>
 		public const string CsvSeperator = ",";
 		/// <summary>
@@ -27,7 +27,7 @@ namespace IxroTro.CsvParser
 			{
 
 				if( first ) first = false;
-				else sb.Append( "," );
+				else sb.Append( CsvSeperator );
 
 				sb.Append( ToCsvSafeText( obj ) );
 			}

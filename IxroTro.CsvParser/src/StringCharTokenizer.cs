@@ -33,10 +33,10 @@ namespace IxroTro.CsvParser
 					if( index + 1 < s.Length && s[index + 1] == '\n' )
 						index += 1;
 
-					return (int)'\n';
+					return '\n';
 				}
 				else
-					return (int)s[index];
+					return s[index];
 			}
 			else
 				return -1;
@@ -59,7 +59,7 @@ namespace IxroTro.CsvParser
 					if( index < s.Length && s[index] == '\n' )
 						return s[index++];
 					else
-						return (int)'\n';
+						return '\n';
 				}
 				else
 					return s[index++];

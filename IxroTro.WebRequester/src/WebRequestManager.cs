@@ -173,19 +173,19 @@ namespace IxroTro.WebRequester
                     WebRequestDetails webRequestDetails = (WebRequestDetails)sender;
                     // The request is put into the queue that matches its new priority and removed
                     // from every other queue. Each queue is locked in turn, never all at once.
-                    foreach (KeyValuePair<WebRequestPriority, WebRequestQueue> webRequestQueueX in Queues)
+                    foreach (KeyValuePair<WebRequestPriority, WebRequestQueue> queueEntry in Queues)
                     {
-                        using (TimedLock.Lock(webRequestQueueX.Value))
+                        using (TimedLock.Lock(queueEntry.Value))
                         {
-                            if (webRequestQueueX.Key == webRequestDetails.Priority)
+                            if (queueEntry.Key == webRequestDetails.Priority)
                             {
                                 // The Contains checks stop a repeated notification from adding a
                                 // duplicate.
-                                if (!webRequestQueueX.Value.Contains(webRequestDetails)) { webRequestQueueX.Value.Add(webRequestDetails); }
+                                if (!queueEntry.Value.Contains(webRequestDetails)) { queueEntry.Value.Add(webRequestDetails); }
                             }
                             else
                             {
-                                if (webRequestQueueX.Value.Contains(webRequestDetails)) { webRequestQueueX.Value.Remove(webRequestDetails); }
+                                if (queueEntry.Value.Contains(webRequestDetails)) { queueEntry.Value.Remove(webRequestDetails); }
                             }
                         }
                     }
@@ -261,7 +261,7 @@ namespace IxroTro.WebRequester
                 {
                     List<WebRequestDetails> toDoNow = new List<WebRequestDetails>();
                     int queueCount = 0;
-                    bool completing = false;
+                    bool startedAny = false;
 
                     try
                     {
@@ -301,50 +301,50 @@ namespace IxroTro.WebRequester
 
                             try
                             {
-                                foreach (WebRequestDetails activel in activeList)
+                                foreach (WebRequestDetails activeRequest in activeList)
                                 {
-                                    if (activel != null)
+                                    if (activeRequest != null)
                                     {
-                                        if (activel.TimeOfRequestSent != null)
+                                        if (activeRequest.TimeOfRequestSent != null)
                                         {
                                             // This is a fixed 30-second limit from the time the
                                             // request was sent. It applies no matter what
                                             // Request.Timeout is set to.
-                                            if (((DateTime)(activel.TimeOfRequestSent)).AddSeconds(30) < now)
+                                            if (((DateTime)(activeRequest.TimeOfRequestSent)).AddSeconds(30) < now)
                                             {
                                                 //Abandon the WebRequest
-                                                LogEvent("ProgressHandler (TimedOut) [" + activel.RequestUri.ToString() + "]");
-                                                activel.ErrorException = new Exception("Request Failed to Process (TimedOut)");
-                                                activel.Status = WebRequestStatus.TimedOut;
-                                                activel.Request.Abort();
+                                                LogEvent("ProgressHandler (TimedOut) [" + activeRequest.RequestUri.ToString() + "]");
+                                                activeRequest.ErrorException = new Exception("Request Failed to Process (TimedOut)");
+                                                activeRequest.Status = WebRequestStatus.TimedOut;
+                                                activeRequest.Request.Abort();
                                             }
                                         }
 
                                         // A request on a host that has already failed host-wide is
                                         // ended with that host's exception instead of waiting for
                                         // its own outcome.
-                                        if (activel.Host.HostwideException != null)
+                                        if (activeRequest.Host.HostwideException != null)
                                         {
-                                            activel.ErrorException = activel.Host.HostwideException;
-                                            activel.Status = WebRequestStatus.Errored;
+                                            activeRequest.ErrorException = activeRequest.Host.HostwideException;
+                                            activeRequest.Status = WebRequestStatus.Errored;
                                         }
-                                        activel.Host.LastAccessed = DateTime.Now;
-                                        if (activel.Status == WebRequestStatus.RobotsTxtRequestSent)
+                                        activeRequest.Host.LastAccessed = DateTime.Now;
+                                        if (activeRequest.Status == WebRequestStatus.RobotsTxtRequestSent)
                                         {
                                             // A robots.txt request stuck for over 30 seconds marks
                                             // the host's robots as Errored. The page fetch then
                                             // goes ahead without robots rules.
-                                            if (((DateTime)(activel.TimeOfRobotsTxtRequestSent)).AddSeconds(30) < now)
+                                            if (((DateTime)(activeRequest.TimeOfRobotsTxtRequestSent)).AddSeconds(30) < now)
                                             {
                                                 //Abandon the WebRequest
-                                                LogEvent("ProgressHandler (RobotsTimedOut) [" + activel.RequestUri.ToString() + "]");
-                                                activel.Host.RobotsTxtStatus = RobotsTxtStatus.Errored;
-                                                if (activel.Abort)
+                                                LogEvent("ProgressHandler (RobotsTimedOut) [" + activeRequest.RequestUri.ToString() + "]");
+                                                activeRequest.Host.RobotsTxtStatus = RobotsTxtStatus.Errored;
+                                                if (activeRequest.Abort)
                                                 {
-                                                    activel.Request.Abort();
-                                                    activel.Status = WebRequestStatus.Aborted;
+                                                    activeRequest.Request.Abort();
+                                                    activeRequest.Status = WebRequestStatus.Aborted;
                                                 }
-                                                BeginGetResponse(activel);
+                                                BeginGetResponse(activeRequest);
                                             }
                                         }
                                     }
@@ -413,7 +413,7 @@ namespace IxroTro.WebRequester
                                                     if (nextAllowed <= now)
                                                     {
                                                         toDoNowInQueue.Add(webRequestDetails);
-                                                        completing = true;
+                                                        startedAny = true;
                                                         // Updating LastAccessed here pushes the host's next
                                                         // allowed time forward for the passes that follow.
                                                         webRequestDetails.Host.LastAccessed = DateTime.Now; //Host Already exists at this point, so we bypass the standard Host.SetLastAccessed()
@@ -499,7 +499,7 @@ namespace IxroTro.WebRequester
                         // held work, and the earliest deferred host is already due. When nothing
                         // was deferred, nextAllowedTime stays DateTime.MaxValue, nextWait is
                         // hugely positive, and the loop ends.
-                        keepGoing = (completing && queueCount > 0 && nextWait < TimeSpan.Zero);
+                        keepGoing = (startedAny && queueCount > 0 && nextWait < TimeSpan.Zero);
                         if (!keepGoing)
                         {
                             // The next run is clamped to between _MinWait and _MaxWait. For
