@@ -519,8 +519,7 @@ namespace IxroTro.WebTools
         }
 
         /// <summary>
-        /// Despite the local names, "New" holds the previous position's clicks per search and "Old"
-        /// holds the current one. The result is (current minus previous) times
+        /// The result is (current minus previous) times
         /// DefaultEstimatedSearches, so gaining a better position gives a positive score. A side
         /// with no position counts as 0 clicks per search.
         /// </summary>
@@ -528,10 +527,10 @@ namespace IxroTro.WebTools
         {
             get
             {
-                double positionPotentialNew = PositionLast == null ? 0 : GoogleSearchResultParser.GetClicksPerSearch(PositionLast.Value);
-                double positionPotentialOld = Position == null ? 0 : GoogleSearchResultParser.GetClicksPerSearch(Position.Value);
+                double previousClicksPerSearch = PositionLast == null ? 0 : GoogleSearchResultParser.GetClicksPerSearch(PositionLast.Value);
+                double currentClicksPerSearch = Position == null ? 0 : GoogleSearchResultParser.GetClicksPerSearch(Position.Value);
 
-                return (positionPotentialOld - positionPotentialNew) * DefaultEstimatedSearches;
+                return (currentClicksPerSearch - previousClicksPerSearch) * DefaultEstimatedSearches;
             }
 
         }
@@ -2156,7 +2155,7 @@ namespace IxroTro.WebTools
 
                     // The parsed result count becomes the competing-site figure used by KEI and
                     // KER.
-                    CompetingWebsites = (long)gsr.ResultsCount;
+                    CompetingWebsites = gsr.ResultsCount;
 
                     List<string> cookies = new List<string>();
                     foreach (Cookie c in ((HttpWebResponse)rd.Response).Cookies)

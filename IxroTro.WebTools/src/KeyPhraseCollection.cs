@@ -1266,7 +1266,7 @@ namespace IxroTro.WebTools
                 string[] values = line.Split('\t');
                 string rawPhrase = values[phraseIndex];
                 string cmp = values[competitionIndex];
-                string cost = values[monthlySearchesIndex];
+                string monthlySearchesText = values[monthlySearchesIndex];
                 string cpc = null;
                 // The check is > 0, not >= 0, so a cpc column in the first position is treated as
                 // absent.
@@ -1277,7 +1277,7 @@ namespace IxroTro.WebTools
                 int searches = 0;
                 // Thousands separators are removed before parsing. Unparsable text gives 0, not an
                 // error.
-                int.TryParse(cost.Replace(",", string.Empty), out searches);
+                int.TryParse(monthlySearchesText.Replace(",", string.Empty), out searches);
                 if (p == null)
                 {
                     if (addNew)

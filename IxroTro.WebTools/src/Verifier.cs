@@ -627,7 +627,7 @@ namespace IxroTro.WebTools
       }
       int? minSourceDepth = GetMinimumSourceDepth(location.IncomingLinks);
       if (minSourceDepth != null)
-        location.MinimumDepth = ((int)minSourceDepth) + 1;
+        location.MinimumDepth = minSourceDepth + 1;
       else
         location.MinimumDepth = null;
     }
@@ -1263,12 +1263,12 @@ namespace IxroTro.WebTools
       // is left as it was.
       int p = uniqueUri.IndexOf("?");
       if (p != -1) {
-        string rest = uniqueUri.Substring(0,p);
+        string addressWithoutQuery = uniqueUri.Substring(0,p);
         try {
           QueryParameterList qpl = QueryParameterList.CreateFromUri(uniqueUri);
           foreach (string exclude in QueryStringExcludeFields)
             if (isWindows) qpl.Remove(exclude.ToLower()); else qpl.Remove(exclude);
-          uniqueUri = rest;
+          uniqueUri = addressWithoutQuery;
           qpl.Sort();
           if (qpl.Count > 0) uniqueUri += "?"+qpl.ToUrlEncodedString();
         } catch (Exception) {

@@ -154,7 +154,7 @@ namespace IxroTro.WebTools.BackLinks
                 {
                     try
                     {
-                        bool oldValue, newValue;
+                        bool wasValidated, isValidated;
                         _Broken = value;
                         OnPropertyChanged(new PropertyChangedEventArgs("Broken"));
                         using (TimedLock.Lock(BackLinks))
@@ -163,16 +163,16 @@ namespace IxroTro.WebTools.BackLinks
                             {
                                 if (link.Broken != Broken)
                                 {
-                                    oldValue = link.Broken == false ? true : false;
-                                    newValue = Broken == false ? true : false;
+                                    wasValidated = link.Broken == false ? true : false;
+                                    isValidated = Broken == false ? true : false;
 
                                     link.Broken = Broken;
                                     // Destinations of one page end on several threads: the page's count changes under its lock.
                                     using (TimedLock.Lock(link.Source))
                                     {
-                                        if (newValue == true && oldValue == false)
+                                        if (isValidated == true && wasValidated == false)
                                             link.Source.ValidatedBackLinkCount++;
-                                        if (oldValue == true && newValue == false)
+                                        if (wasValidated == true && isValidated == false)
                                             link.Source.ValidatedBackLinkCount--;
                                     }
                                 }
@@ -300,7 +300,7 @@ namespace IxroTro.WebTools.BackLinks
                                 // Codes with no case here leave Broken unchanged, which is null
                                 // after GetDestinationStatus. Such a response, like a 2xx one,
                                 // ends up as Broken = false in the no-redirect branch below.
-                                switch (((HttpWebResponse)(request.Response)).StatusCode)
+                                switch (response.StatusCode)
                                 {
                                     case HttpStatusCode.Continue:
                                     case HttpStatusCode.SwitchingProtocols:

@@ -463,14 +463,14 @@ namespace IxroTro.WebTools.BackLinks
         public void ImportFromBingWebmasterTools(String fileName, BackLinkProject project)
         {
             int line = -1;
-            Boolean dataLine = false;
+            Boolean targetPageLayout = false;
             BackLinkPage backLinkPage;
             foreach (String csvLine in System.IO.File.ReadAllLines(fileName))
             {
                 line++;
                 if (line == 0 && csvLine.ToLower().StartsWith("target page"))
                 {
-                    dataLine = true;
+                    targetPageLayout = true;
                 }
 
                 // Only lines that start with a URL are read, which skips the header and any notes
@@ -478,7 +478,7 @@ namespace IxroTro.WebTools.BackLinks
                 if (csvLine.StartsWith("http") || csvLine.StartsWith("\"http"))
                 {
                     List<String> data = CsvParser.StringArrayCsvConsumer.ParseLine(csvLine);
-                    if (dataLine)
+                    if (targetPageLayout)
                     {
                         String targetPageURL = data[0];
                         String url = data[1];

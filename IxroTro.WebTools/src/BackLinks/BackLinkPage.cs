@@ -895,7 +895,7 @@ namespace IxroTro.WebTools.BackLinks
                             if (wrsAPI.Response is HttpWebResponse)
                             {
                                 var resp = (HttpWebResponse)wrsAPI.Response;
-                                switch (((HttpWebResponse)wrsAPI.Response).StatusCode)
+                                switch (resp.StatusCode)
                                 {
                                     case HttpStatusCode.BadRequest:
                                         msg = "!Failed (400): " + resp.StatusCode;

@@ -41,21 +41,21 @@ namespace IxroTro.WebTools.Queries
             HttpWebRequest WReq;
             WebResponse WResp;
             String PageString;
-            PaperLiPaper dummyPaper = null;
+            PaperLiPaper cachedPaper = null;
             bool cached;
             lock (_Cache)
             {
-                cached = _Cache.TryGetValue(paperPath, out dummyPaper);
+                cached = _Cache.TryGetValue(paperPath, out cachedPaper);
             }
             // A cache hit copies only the page metadata into a fresh object; articles are always
             // fetched again below, so the cached instance is never handed out or mutated.
             if (cached)
             {
                 Paper = new PaperLiPaper();
-                Paper.paperId = dummyPaper.paperId;
-                Paper.description = dummyPaper.description;
-                Paper.title = dummyPaper.title;
-                Paper.url = dummyPaper.url;
+                Paper.paperId = cachedPaper.paperId;
+                Paper.description = cachedPaper.description;
+                Paper.title = cachedPaper.title;
+                Paper.url = cachedPaper.url;
             }
             else
             {
@@ -182,12 +182,12 @@ namespace IxroTro.WebTools.Queries
                         {
                             avatar_url = o["source"]["avatar_url"].ToString(),
                             timestamp = dt,
-                            name = o["source"]["name"] != null ? (String)o["source"]["name"].ToString() : null,
-                            username = (String)o["source"]["username"].ToString(),
-                            content = (String)o["source"]["content"].ToString(),
-                            profile_url = (String)o["source"]["profile_url"].ToString(),
-                            status_id = (String)o["source"]["status_id"].ToString(),
-                            provider = (String)o["source"]["provider"].ToString()
+                            name = o["source"]["name"] != null ? o["source"]["name"].ToString() : null,
+                            username = o["source"]["username"].ToString(),
+                            content = o["source"]["content"].ToString(),
+                            profile_url = o["source"]["profile_url"].ToString(),
+                            status_id = o["source"]["status_id"].ToString(),
+                            provider = o["source"]["provider"].ToString()
                         };
                     }
                     catch (Exception)
@@ -203,13 +203,13 @@ namespace IxroTro.WebTools.Queries
                         {
                             img = o["img"].ToString(),
                             favicon_url = o["favicon_url"].ToString(),
-                            content = (String)o["content"].ToString(),
-                            title = (String)o["title"].ToString(),
-                            tld = o["tld"] != null ? (String)o["tld"].ToString() : new Uri((String)o["url"].ToString()).Host,
-                            url = (String)o["url"].ToString(),
+                            content = o["content"].ToString(),
+                            title = o["title"].ToString(),
+                            tld = o["tld"] != null ? o["tld"].ToString() : new Uri(o["url"].ToString()).Host,
+                            url = o["url"].ToString(),
                             source = theSource,
-                            id = (String)o["id"].ToString(),
-                            category = o["category"] != null ? (String)o["category"].ToString() : "Uncategorized"
+                            id = o["id"].ToString(),
+                            category = o["category"] != null ? o["category"].ToString() : "Uncategorized"
                         };
                     }
                     catch (Exception)
