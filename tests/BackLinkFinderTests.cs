@@ -42,7 +42,7 @@ namespace IxroTro.Tests
                 Assert.Equal(3, Field<DataGridView>(form, "dataGridViewPages").Rows.Count);
 
                 Click(form, "button2");
-                var report = Field<TextBox>(form, "textBoxBackLinkDomains").Lines;
+                var report = Field<TextBox>(form, "textBoxReport").Lines;
                 Assert.Equal("All\t2\t2\t100.00\t3\t2\t66.67", report[1]);
                 Assert.Equal("Google\t1\t1\t100.00\t1\t1\t100.00", report[2]);
                 Assert.Equal("Bing\t1\t1\t100.00\t1\t0\t0.00", report[3]);

@@ -165,7 +165,7 @@ namespace IxroTro.WebTools.Forms
 
             sb.AppendLine();
 
-            textBoxBackLinkDomains.Text = sb.ToString();
+            textBoxReport.Text = sb.ToString();
         }
 
         private void button10_Click(object sender, EventArgs e)

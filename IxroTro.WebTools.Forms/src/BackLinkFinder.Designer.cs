@@ -37,7 +37,7 @@ namespace IxroTro.WebTools.Forms
             this.tabPageDestinations = new System.Windows.Forms.TabPage();
             this.dataGridViewDestinations = new System.Windows.Forms.DataGridView();
             this.tabPageReports = new System.Windows.Forms.TabPage();
-            this.textBoxBackLinkDomains = new System.Windows.Forms.TextBox();
+            this.textBoxReport = new System.Windows.Forms.TextBox();
             this.tabPageImporting = new System.Windows.Forms.TabPage();
             this.textBoxPatterns = new System.Windows.Forms.TextBox();
             this.label8 = new System.Windows.Forms.Label();
@@ -289,18 +289,18 @@ namespace IxroTro.WebTools.Forms
             // 
             // tabPageReports
             // 
-            this.tabPageReports.Controls.Add(this.textBoxBackLinkDomains);
+            this.tabPageReports.Controls.Add(this.textBoxReport);
             this.tabPageReports.Name = "tabPageReports";
             this.tabPageReports.Text = "Report";
             // 
-            // textBoxBackLinkDomains
+            // textBoxReport
             // 
-            this.textBoxBackLinkDomains.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.textBoxBackLinkDomains.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericMonospace, 9F);
-            this.textBoxBackLinkDomains.Multiline = true;
-            this.textBoxBackLinkDomains.Name = "textBoxBackLinkDomains";
-            this.textBoxBackLinkDomains.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.textBoxBackLinkDomains.WordWrap = false;
+            this.textBoxReport.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.textBoxReport.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericMonospace, 9F);
+            this.textBoxReport.Multiline = true;
+            this.textBoxReport.Name = "textBoxReport";
+            this.textBoxReport.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.textBoxReport.WordWrap = false;
             // 
             // tabPageImporting
             // 

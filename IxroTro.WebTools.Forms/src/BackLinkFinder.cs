@@ -59,7 +59,7 @@ namespace IxroTro.WebTools.Forms
         private DataGridViewTextBoxColumn LinkCount;
         private DataGridViewTextBoxColumn DestinationStatus;
         private Button buttonBackLinkDomainsReport;
-        private TextBox textBoxBackLinkDomains;
+        private TextBox textBoxReport;
         private Button button6;
         private Button button5;
         private DataGridViewTextBoxColumn nameDataGridViewTextBoxColumn;
@@ -192,11 +192,11 @@ namespace IxroTro.WebTools.Forms
             BackLinkProject.BackLinks.ListChanged += BackLinks_ListChanged;
 
             dataGridViewDestinations.DataSource = BackLinkProject.BackLinkDestinations;
-            BackLinkProject.BackLinkDestinations.ListChanged += BackLinkFinder_ListChanged;
+            BackLinkProject.BackLinkDestinations.ListChanged += BackLinkDestinations_ListChanged;
 
             // Listens for project property changes. SuspendBinding and ResumeBinding detach and
             // reattach this handler along with the list handlers.
-            BackLinkProject.PropertyChanged += BackLinks_PropertyChanged;
+            BackLinkProject.PropertyChanged += BackLinkProject_PropertyChanged;
         }
 
         #endregion
@@ -228,8 +228,8 @@ namespace IxroTro.WebTools.Forms
             BackLinkProject.BackLinkDomains.ListChanged -= BackLinkDomains_ListChanged;
             BackLinkProject.BackLinkPages.ListChanged -= BackLinkPages_ListChanged;
             BackLinkProject.BackLinks.ListChanged -= BackLinks_ListChanged;
-            BackLinkProject.BackLinkDestinations.ListChanged -= BackLinkFinder_ListChanged;
-            BackLinkProject.PropertyChanged -= BackLinks_PropertyChanged;
+            BackLinkProject.BackLinkDestinations.ListChanged -= BackLinkDestinations_ListChanged;
+            BackLinkProject.PropertyChanged -= BackLinkProject_PropertyChanged;
         }
 
         /// <summary>
@@ -255,8 +255,8 @@ namespace IxroTro.WebTools.Forms
             BackLinkProject.BackLinkDomains.ListChanged += BackLinkDomains_ListChanged;
             BackLinkProject.BackLinkPages.ListChanged += BackLinkPages_ListChanged;
             BackLinkProject.BackLinks.ListChanged += BackLinks_ListChanged;
-            BackLinkProject.BackLinkDestinations.ListChanged += BackLinkFinder_ListChanged;
-            BackLinkProject.PropertyChanged += BackLinks_PropertyChanged;
+            BackLinkProject.BackLinkDestinations.ListChanged += BackLinkDestinations_ListChanged;
+            BackLinkProject.PropertyChanged += BackLinkProject_PropertyChanged;
 
             // The count handlers were detached while binding was suspended, so every tab caption
             // is refreshed here once. Otherwise the captions keep the counts from before the
@@ -287,10 +287,10 @@ namespace IxroTro.WebTools.Forms
         }
 
         /// <summary>
-        /// Handles changes to the destinations list, despite its name. It updates only the
+        /// Handles changes to the destinations list. It updates only the
         /// destinations tab caption.
         /// </summary>
-        private void BackLinkFinder_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        private void BackLinkDestinations_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
             // Skips caption updates while binding is suspended. ResumeBinding sets every caption
             // once at the end.
@@ -505,7 +505,7 @@ namespace IxroTro.WebTools.Forms
         /// are active, as ResumeBinding does. Requests end on other threads, so the change is
         /// passed to the window's thread.
         /// </summary>
-        private void BackLinks_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        private void BackLinkProject_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             if (e.PropertyName != "WebRequestsTotal" && e.PropertyName != "WebRequestsActive")
             {
@@ -514,7 +514,7 @@ namespace IxroTro.WebTools.Forms
 
             if (InvokeRequired)
             {
-                BeginInvoke(new System.ComponentModel.PropertyChangedEventHandler(BackLinks_PropertyChanged), sender, e);
+                BeginInvoke(new System.ComponentModel.PropertyChangedEventHandler(BackLinkProject_PropertyChanged), sender, e);
                 return;
             }
 

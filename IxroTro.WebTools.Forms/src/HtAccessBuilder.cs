@@ -172,7 +172,7 @@ namespace IxroTro.WebTools.Forms
                                     // In an Apache substitution, $N and %N are backreferences, so
                                     // a literal % or $ in the target must be escaped. NE stops
                                     // Apache from re-encoding the target.
-                                    generate.Append(toPath.ToString().Replace("%", @"\%").Replace("$", @"\$"));
+                                    generate.Append(toPath.Replace("%", @"\%").Replace("$", @"\$"));
                                     generate.Append(" [R=301,NE,NC,L]");
                                     generate.AppendLine();
                                 }
@@ -191,8 +191,7 @@ namespace IxroTro.WebTools.Forms
                     // Verbose is passed only to this builder.
                     ServerScripts.HtAccessBuilder htAccessBuilder = new ServerScripts.HtAccessBuilder();
                     htAccessBuilder.Verbose = checkBoxVerbose.Checked;
-                    string tabSeperatedURLS = textBoxSource.Text;
-                    htAccessBuilder.ImportMappings(tabSeperatedURLS);
+                    htAccessBuilder.ImportMappings(textBoxSource.Text);
                     generate.Append(htAccessBuilder.GetContents());
 
                     break;
@@ -241,7 +240,7 @@ namespace IxroTro.WebTools.Forms
                                 // Substring(1) drops the leading slash, because the IIS match url
                                 // sees the path without it. HtmlEncode keeps quotes and ampersands
                                 // valid inside the XML attribute.
-                                generate.AppendLine("\t\t\t\t\t<match url=\"^" + HttpUtility.HtmlEncode(Regex.Escape(fromPath.ToString().Substring(1))) + "$\" />");
+                                generate.AppendLine("\t\t\t\t\t<match url=\"^" + HttpUtility.HtmlEncode(Regex.Escape(fromPath.Substring(1))) + "$\" />");
                                 if (queryString != null)
                                 {
                                     generate.AppendLine("\t\t\t\t\t<conditions>");
@@ -267,8 +266,7 @@ namespace IxroTro.WebTools.Forms
 
                     case 3:
                     ZeusBuilder zeusBuilder = new ZeusBuilder();
-                    string tabSeperatedURLS2 = textBoxSource.Text;
-                    zeusBuilder.ImportMappings(tabSeperatedURLS2);
+                    zeusBuilder.ImportMappings(textBoxSource.Text);
                     generate.Append(zeusBuilder.GetContents());
 
                     break;

@@ -435,7 +435,7 @@ namespace IxroTro.WebTools.Forms
 				}
 			}
 
-		private void textBoxLocation_TextChanged(object sender,EventArgs e)
+		private void textBoxGooglePrefs_TextChanged(object sender,EventArgs e)
 			{
 			DataSource.GoogleCookiePrefs = textBoxGooglePrefs.Text;
 			}

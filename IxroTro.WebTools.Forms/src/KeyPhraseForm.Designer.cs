@@ -3146,7 +3146,7 @@ namespace IxroTro.WebTools.Forms
             this.textBoxDomain.TextChanged += new System.EventHandler(this.textBoxDomain_TextChanged);
             this.textBoxGoogle.TextChanged += new System.EventHandler(this.textBoxGoogle_TextChanged);
             this.textBoxCustomLocation.TextChanged += new System.EventHandler(this.textBoxCustomLocation_TextChanged);
-            this.textBoxGooglePrefs.TextChanged += new System.EventHandler(this.textBoxLocation_TextChanged);
+            this.textBoxGooglePrefs.TextChanged += new System.EventHandler(this.textBoxGooglePrefs_TextChanged);
             this.textBoxPlacesName.TextChanged += new System.EventHandler(this.textBoxPlacesName_TextChanged);
             this.textBoxProjectId.TextChanged += new System.EventHandler(this.textBoxProjectId_TextChanged);
             this.textBoxGoogleAnalyticsId.TextChanged += new System.EventHandler(this.textBoxGoogleAnalyticsId_TextChanged);
@@ -3164,7 +3164,7 @@ namespace IxroTro.WebTools.Forms
             this.button33.Click += new System.EventHandler(this.button33_Click);
             this.buttonAdd.Click += new System.EventHandler(this.buttonAdd_Click);
             this.buttonAdWords.Click += new System.EventHandler(this.buttonAdWords_Click);
-            this.buttonAdWordsExplorer.Click += new System.EventHandler(this.button22_Click_1);
+            this.buttonAdWordsExplorer.Click += new System.EventHandler(this.buttonAdWordsExplorer_Click);
             this.buttonSelectAll.Click += new System.EventHandler(this.buttonSelectAll_Click);
             this.buttonSelect50.Click += new System.EventHandler(this.buttonSelect50_Click);
             this.buttonEnableSelected.Click += new System.EventHandler(this.buttonEnableSelected_Click);
@@ -3233,7 +3233,7 @@ namespace IxroTro.WebTools.Forms
             this.checkBoxRaven.CheckedChanged += new System.EventHandler(this.checkBoxRaven_CheckedChanged);
             this.button22.Click += new System.EventHandler(this.button22_Click);
             this.button23.Click += new System.EventHandler(this.button23_Click);
-            this.buttonAdWordsExplorer2.Click += new System.EventHandler(this.button23_Click_1);
+            this.buttonAdWordsExplorer2.Click += new System.EventHandler(this.buttonAdWordsExplorer2_Click);
             this.buttonWordsSelectAll.Click += new System.EventHandler(this.buttonWordsSelectAll_Click);
             this.buttonWordsClear.Click += new System.EventHandler(this.buttonWordsClear_Click);
             this.labelWebBrowsers.Click += new System.EventHandler(this.labelWebBrowsers_Click);

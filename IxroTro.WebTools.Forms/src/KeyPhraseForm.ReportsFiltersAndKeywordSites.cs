@@ -695,12 +695,12 @@ namespace IxroTro.WebTools.Forms
                 System.Diagnostics.Process.Start("http://boardreader.com/s/" + HttpUtility.UrlEncode(textBoxKeyword.Text) + ".html");
         }
 
-        private void button22_Click_1(object sender, EventArgs e)
+        private void buttonAdWordsExplorer_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("https://adwords.google.com.au/o/Targeting/Explorer?__o=cues&ideaRequestType=KEYWORD_IDEAS&__u=YOUR_USER_ID&__c=YOUR_CUSTOMER_ID");
         }
 
-        private void button23_Click_1(object sender, EventArgs e)
+        private void buttonAdWordsExplorer2_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("https://adwords.google.com.au/o/Targeting/Explorer?__o=cues&ideaRequestType=KEYWORD_IDEAS&__u=YOUR_USER_ID&__c=YOUR_CUSTOMER_ID");
         }

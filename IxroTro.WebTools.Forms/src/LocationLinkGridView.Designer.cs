@@ -70,7 +70,7 @@ namespace IxroTro.WebTools.Forms
             this.visitToolStripMenuItem.Name = "visitToolStripMenuItem";
             this.visitToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
             this.visitToolStripMenuItem.Text = "Visit";
-            this.visitToolStripMenuItem.Click += new System.EventHandler(this.visitIncomingToolStripMenuItem_Click);
+            this.visitToolStripMenuItem.Click += new System.EventHandler(this.visitToolStripMenuItem_Click);
             // 
             // copyAddressToolStripMenuItem
             // 
@@ -78,7 +78,7 @@ namespace IxroTro.WebTools.Forms
             this.copyAddressToolStripMenuItem.Name = "copyAddressToolStripMenuItem";
             this.copyAddressToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
             this.copyAddressToolStripMenuItem.Text = "Copy Address";
-            this.copyAddressToolStripMenuItem.Click += new System.EventHandler(this.copyAddressIncomingToolStripMenuItem_Click);
+            this.copyAddressToolStripMenuItem.Click += new System.EventHandler(this.copyAddressToolStripMenuItem_Click);
             // 
             // copyCellToolStripMenuItem
             // 
@@ -86,7 +86,7 @@ namespace IxroTro.WebTools.Forms
             this.copyCellToolStripMenuItem.Name = "copyCellToolStripMenuItem";
             this.copyCellToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
             this.copyCellToolStripMenuItem.Text = "Copy Cell";
-            this.copyCellToolStripMenuItem.Click += new System.EventHandler(this.copyCellIncomingToolStripMenuItem_Click);
+            this.copyCellToolStripMenuItem.Click += new System.EventHandler(this.copyCellToolStripMenuItem_Click);
             // 
             // selectLocationToolStripMenuItem
             // 
@@ -94,7 +94,7 @@ namespace IxroTro.WebTools.Forms
             this.selectLocationToolStripMenuItem.Name = "selectLocationToolStripMenuItem";
             this.selectLocationToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
             this.selectLocationToolStripMenuItem.Text = "Select Location";
-            this.selectLocationToolStripMenuItem.Click += new System.EventHandler(this.selectLocationIncomingToolStripMenuItem_Click);
+            this.selectLocationToolStripMenuItem.Click += new System.EventHandler(this.selectLocationToolStripMenuItem_Click);
             // 
             // dataGridView
             // 

@@ -37,7 +37,7 @@ namespace IxroTro.WebTools.Forms
             set { destinationDataGridViewTextBoxColumn.Visible = value; }
         }
 
-        private void visitIncomingToolStripMenuItem_Click(object sender, EventArgs e)
+        private void visitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ContextMenuLocationLink.Source.LinkAddress.OriginalUri != null)
             {
@@ -45,7 +45,7 @@ namespace IxroTro.WebTools.Forms
             }
         }
 
-        private void copyAddressIncomingToolStripMenuItem_Click(object sender, EventArgs e)
+        private void copyAddressToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ContextMenuLocationLink != null && ContextMenuLocationLink.Source.LinkAddress.OriginalUri != null)
             {
@@ -53,7 +53,7 @@ namespace IxroTro.WebTools.Forms
             }
         }
 
-        private void copyCellIncomingToolStripMenuItem_Click(object sender, EventArgs e)
+        private void copyCellToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ContextMenuCell != null && ContextMenuCell.Value != null)
             {
@@ -63,7 +63,7 @@ namespace IxroTro.WebTools.Forms
 
         public event EventHandler<ItemEventArgs<Location>> SelectLocationClicked;
 
-        private void selectLocationIncomingToolStripMenuItem_Click(object sender, EventArgs e)
+        private void selectLocationToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (SelectLocationClicked != null)
             {

@@ -72,7 +72,7 @@ namespace IxroTro.WebTools.Forms
             this.buttonGo.TabIndex = 4;
             this.buttonGo.Text = "Go";
             this.buttonGo.UseVisualStyleBackColor = true;
-            this.buttonGo.Click += new System.EventHandler(this.buttonOpen_Click);
+            this.buttonGo.Click += new System.EventHandler(this.buttonGo_Click);
             // 
             // PhraseBuilder
             // 

@@ -12,7 +12,7 @@ namespace IxroTro.WebTools.Forms
             InitializeComponent();
         }
 
-        private void buttonOpen_Click(object sender, EventArgs e)
+        private void buttonGo_Click(object sender, EventArgs e)
         {
             List<string> joins = Join(new string[][] { phraseList1.Lines, phraseList2.Lines, phraseList3.Lines }, 0);
 

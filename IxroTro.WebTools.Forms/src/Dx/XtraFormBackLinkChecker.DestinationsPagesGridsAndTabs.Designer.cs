@@ -902,7 +902,7 @@ namespace IxroTro.WebTools.Forms.Dx
             this.simpleButtonSaveAs.Size = new System.Drawing.Size(128, 23);
             this.simpleButtonSaveAs.TabIndex = 15;
             this.simpleButtonSaveAs.Text = "Save Settings As...";
-            this.simpleButtonSaveAs.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.simpleButtonSaveAs.Click += new System.EventHandler(this.simpleButtonSaveAs_Click);
             // 
             // simpleButtonSave
             // 

@@ -504,7 +504,7 @@ namespace IxroTro.WebTools.Forms.Dx
             this.barButtonSaveAs1.Glyph = global::IxroTro.WebTools.Forms.Properties.Resources.saveHS;
             this.barButtonSaveAs1.Id = 14;
             this.barButtonSaveAs1.Name = "barButtonSaveAs1";
-            this.barButtonSaveAs1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
+            this.barButtonSaveAs1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonSaveAs1_ItemClick);
             // 
             // barSubItemImport
             // 
@@ -606,7 +606,7 @@ namespace IxroTro.WebTools.Forms.Dx
             this.barButtonItem1.Caption = "Subscribe for Updates";
             this.barButtonItem1.Id = 29;
             this.barButtonItem1.Name = "barButtonItem1";
-            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_1);
+            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
             // 
             // barDockControlTop
             // 

@@ -440,7 +440,7 @@ namespace IxroTro.WebTools.Forms.Dx
                 // The project handler is detached while suspended, so property changes raised
                 // during an import do not update the form. ResumeBinding attaches it again, and
                 // because the flag blocks repeats the handler is never attached twice.
-                _BackLinkProject.PropertyChanged -= new PropertyChangedEventHandler(XtraFormBackLinkChecker_PropertyChanged);
+                _BackLinkProject.PropertyChanged -= new PropertyChangedEventHandler(BackLinkProject_PropertyChanged);
                 _BackLinkProject.BackLinkDomains.RaiseListChangedEvents = false;
                 _BackLinkProject.BackLinkPages.RaiseListChangedEvents = false;
                 _BackLinkProject.BackLinks.RaiseListChangedEvents = false;
@@ -476,7 +476,7 @@ namespace IxroTro.WebTools.Forms.Dx
                 // The handler is attached again before list events are turned back on. UpdateAll
                 // and OnProgress then refresh the screen once for everything changed while
                 // suspended.
-                _BackLinkProject.PropertyChanged += new PropertyChangedEventHandler(XtraFormBackLinkChecker_PropertyChanged);
+                _BackLinkProject.PropertyChanged += new PropertyChangedEventHandler(BackLinkProject_PropertyChanged);
                 _BackLinkProject.BackLinkDomains.RaiseListChangedEvents = true;
                 _BackLinkProject.BackLinkPages.RaiseListChangedEvents = true;
                 _BackLinkProject.BackLinks.RaiseListChangedEvents = true;
@@ -653,8 +653,7 @@ namespace IxroTro.WebTools.Forms.Dx
         /// </summary>
         void repositoryItemTextEditDomain_KeyUp(object sender, KeyEventArgs e)
         {
-            var value = barManager1.ActiveEditor.EditValue.ToString();
-            UpdateEnabled(value);
+            UpdateEnabled(barManager1.ActiveEditor.EditValue.ToString());
         }
 
         #region - CognitiveSEO -
@@ -753,7 +752,7 @@ namespace IxroTro.WebTools.Forms.Dx
             IxroTroDatabase.UpdateFromBacklinks((int)this.spinEditProjectId.Value, BackLinkProject, (int)spinEditYear.Value, (int)spinEditMonth.Value);
         }
 
-        private void barButtonItem1_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Process.Start("http://tools-vendor.example/SWAT-BackLink-Checker#utm_source=SWAT-Backlink-Checker&utm_medium=application&utm_content=help-subscribe&utm_campaign=SWAT");
         }

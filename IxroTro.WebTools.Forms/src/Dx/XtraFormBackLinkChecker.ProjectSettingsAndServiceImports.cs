@@ -44,14 +44,14 @@ namespace IxroTro.WebTools.Forms.Dx
             set
             {
                 if (_BackLinkProject != null)
-                    _BackLinkProject.PropertyChanged -= XtraFormBackLinkChecker_PropertyChanged;
+                    _BackLinkProject.PropertyChanged -= BackLinkProject_PropertyChanged;
                 _BackLinkProject = value;
                 backLinkDomainBindingSource.DataSource = value.BackLinkDomains;
                 backLinkPageBindingSource.DataSource = value.BackLinkPages;
                 backLinkBindingSource.DataSource = value.BackLinks;
                 backLinkDestinationBindingSource.DataSource = value.BackLinkDestinations;
                 if (!_BindingSuspended)
-                    value.PropertyChanged += XtraFormBackLinkChecker_PropertyChanged;
+                    value.PropertyChanged += BackLinkProject_PropertyChanged;
                 UpdateAll();
                 UpdateDuplicatePattern();
                 OnProgress();
@@ -61,7 +61,7 @@ namespace IxroTro.WebTools.Forms.Dx
         /// <summary>
         /// Request counts change on the request threads; the progress is shown on the window's.
         /// </summary>
-        private void XtraFormBackLinkChecker_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void BackLinkProject_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (!e.PropertyName.StartsWith("WebRequests")) return;
             if (!InvokeRequired)
@@ -203,8 +203,8 @@ namespace IxroTro.WebTools.Forms.Dx
         private void simpleButtonOpen_Click(object sender, EventArgs e) { LoadSettings(); }
         private void barButtonItemSave_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { SaveSettings(false); }
         private void simpleButtonSave_Click(object sender, EventArgs e) { SaveSettings(false); }
-        private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { SaveSettings(true); }
-        private void simpleButton1_Click(object sender, EventArgs e) { SaveSettings(true); }
+        private void barButtonSaveAs1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { SaveSettings(true); }
+        private void simpleButtonSaveAs_Click(object sender, EventArgs e) { SaveSettings(true); }
 
         private const string SettingsFilter = @"Backlink Checker Settings (*.xml)|*.xml|All Files (*.*)|*.*";
 
