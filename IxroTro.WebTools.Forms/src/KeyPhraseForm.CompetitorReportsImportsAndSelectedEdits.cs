@@ -44,12 +44,12 @@ namespace IxroTro.WebTools.Forms
 					var hasPhrase = false;
 
 					// The selection is read again for each domain.
-					var phrases0 = GetSelectedPhrases();
+					var selectedPhrases = GetSelectedPhrases();
 
 					bool printPhrase;
 
 					// Listing the strongest phrase first within each domain block.
-					foreach ( var pk in phrases0.OrderByDescending( key => key.GetDomainScore( d ) ) )
+					foreach ( var pk in selectedPhrases.OrderByDescending( key => key.GetDomainScore( d ) ) )
 						{
 						printPhrase = true;
 						// Phrases without a conversion rate or a search result are left out of
@@ -256,7 +256,7 @@ namespace IxroTro.WebTools.Forms
 			{
 			// Parse uses the current culture and throws on text that is not a number; nothing here
 			// catches it, and no phrase is changed before the throw.
-			var ratio = Double.Parse(textBoxMapSelected.Text);
+			var ratio = Double.Parse(textBoxLocalRatioSelected.Text);
 			foreach(var k in GetSelectedPhrases())
 				{
 				k.LocalRatio = ratio; 
@@ -374,8 +374,8 @@ namespace IxroTro.WebTools.Forms
 						// Each file's result overwrites the text box, so only the last successful
 						// file's new phrases stay shown. A failing file shows a message box and
 						// the loop goes on to the next one.
-						var resl = DataSource.LoadFromWmtCsvForExcel( fn, checkBoxAddNew.Checked );
-						textBoxWords.Text = "NEW" + Environment.NewLine + string.Join( Environment.NewLine,resl.ToArray() );
+						var newPhrases = DataSource.LoadFromWmtCsvForExcel( fn, checkBoxAddNew.Checked );
+						textBoxWords.Text = "NEW" + Environment.NewLine + string.Join( Environment.NewLine,newPhrases.ToArray() );
 						}
 					catch ( Exception ex )
 						{
@@ -399,8 +399,8 @@ namespace IxroTro.WebTools.Forms
 					{
 					try
 						{
-						var resl = DataSource.LoadFromGAXml( fn, checkBoxAddNew.Checked );
-						textBoxWords.Text = "NEW" + Environment.NewLine + string.Join( Environment.NewLine,resl.ToArray() );
+						var newPhrases = DataSource.LoadFromGAXml( fn, checkBoxAddNew.Checked );
+						textBoxWords.Text = "NEW" + Environment.NewLine + string.Join( Environment.NewLine,newPhrases.ToArray() );
 						}
 					catch ( Exception ex )
 						{
@@ -424,8 +424,8 @@ namespace IxroTro.WebTools.Forms
 					{
 					try
 						{
-						var resl = DataSource.LoadFromAdWordsCsvForExcel( fn, checkBoxAddNew.Checked );
-						textBoxWords.Text = "NEW" + Environment.NewLine + string.Join( Environment.NewLine,resl.ToArray() );
+						var newPhrases = DataSource.LoadFromAdWordsCsvForExcel( fn, checkBoxAddNew.Checked );
+						textBoxWords.Text = "NEW" + Environment.NewLine + string.Join( Environment.NewLine,newPhrases.ToArray() );
 						}
 					catch ( Exception ex )
 						{

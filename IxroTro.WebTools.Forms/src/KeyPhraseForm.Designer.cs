@@ -93,9 +93,9 @@ namespace IxroTro.WebTools.Forms
             this.numericUpDownScore = new System.Windows.Forms.NumericUpDown();
             this.buttonScoreSelected = new System.Windows.Forms.Button();
             this.buttonScoreSelectedClear = new System.Windows.Forms.Button();
-            this.labelMapSelected = new System.Windows.Forms.Label();
-            this.textBoxMapSelected = new System.Windows.Forms.TextBox();
-            this.buttonMapSelected = new System.Windows.Forms.Button();
+            this.labelLocalRatioSelected = new System.Windows.Forms.Label();
+            this.textBoxLocalRatioSelected = new System.Windows.Forms.TextBox();
+            this.buttonLocalRatioSelected = new System.Windows.Forms.Button();
             this.buttonLocalSelectedClear = new System.Windows.Forms.Button();
             this.labelNotes = new System.Windows.Forms.Label();
             this.textBoxNotes = new System.Windows.Forms.TextBox();
@@ -138,14 +138,14 @@ namespace IxroTro.WebTools.Forms
             this.labelReports = new System.Windows.Forms.Label();
             this.buttonCompetition = new System.Windows.Forms.Button();
             this.buttonWordList = new System.Windows.Forms.Button();
-            this.buttonTop50 = new System.Windows.Forms.Button();
+            this.buttonPhrasesAndPositions = new System.Windows.Forms.Button();
             this.buttonKWTList = new System.Windows.Forms.Button();
             this.button3 = new System.Windows.Forms.Button();
             this.buttonPlacesCategories = new System.Windows.Forms.Button();
             this.buttonShowLog = new System.Windows.Forms.Button();
             this.labelResults = new System.Windows.Forms.Label();
             this.buttonSuggestions = new System.Windows.Forms.Button();
-            this.buttonShowDifferent = new System.Windows.Forms.Button();
+            this.buttonRelatedSearches = new System.Windows.Forms.Button();
             this.buttonAdvertisers = new System.Windows.Forms.Button();
             this.button28 = new System.Windows.Forms.Button();
             this.button32 = new System.Windows.Forms.Button();
@@ -191,7 +191,7 @@ namespace IxroTro.WebTools.Forms
             this.buttonWordsSelectAll = new System.Windows.Forms.Button();
             this.buttonWordsClear = new System.Windows.Forms.Button();
             this.flowLayoutPanelStatus = new System.Windows.Forms.FlowLayoutPanel();
-            this.labelWebBrowsers = new System.Windows.Forms.Label();
+            this.labelRequests = new System.Windows.Forms.Label();
             this.buttonCalcSubset = new System.Windows.Forms.Button();
             this.labelSearchPotential = new System.Windows.Forms.Label();
             this.textBoxSearchPotential = new System.Windows.Forms.TextBox();
@@ -808,9 +808,9 @@ namespace IxroTro.WebTools.Forms
             this.flowLayoutPanelSelected.Controls.Add(this.numericUpDownScore);
             this.flowLayoutPanelSelected.Controls.Add(this.buttonScoreSelected);
             this.flowLayoutPanelSelected.Controls.Add(this.buttonScoreSelectedClear);
-            this.flowLayoutPanelSelected.Controls.Add(this.labelMapSelected);
-            this.flowLayoutPanelSelected.Controls.Add(this.textBoxMapSelected);
-            this.flowLayoutPanelSelected.Controls.Add(this.buttonMapSelected);
+            this.flowLayoutPanelSelected.Controls.Add(this.labelLocalRatioSelected);
+            this.flowLayoutPanelSelected.Controls.Add(this.textBoxLocalRatioSelected);
+            this.flowLayoutPanelSelected.Controls.Add(this.buttonLocalRatioSelected);
             this.flowLayoutPanelSelected.Controls.Add(this.buttonLocalSelectedClear);
             this.flowLayoutPanelSelected.Controls.Add(this.labelNotes);
             this.flowLayoutPanelSelected.Controls.Add(this.textBoxNotes);
@@ -922,30 +922,30 @@ namespace IxroTro.WebTools.Forms
             this.buttonScoreSelectedClear.Text = "Clear Score of Selected";
             this.buttonScoreSelectedClear.UseVisualStyleBackColor = true;
             // 
-            // labelMapSelected
+            // labelLocalRatioSelected
             // 
-            this.labelMapSelected.AutoSize = true;
-            this.labelMapSelected.Margin = new System.Windows.Forms.Padding(6, 8, 0, 0);
-            this.labelMapSelected.Name = "labelMapSelected";
-            this.labelMapSelected.TabIndex = 49;
-            this.labelMapSelected.Text = "Local ratio:";
+            this.labelLocalRatioSelected.AutoSize = true;
+            this.labelLocalRatioSelected.Margin = new System.Windows.Forms.Padding(6, 8, 0, 0);
+            this.labelLocalRatioSelected.Name = "labelLocalRatioSelected";
+            this.labelLocalRatioSelected.TabIndex = 49;
+            this.labelLocalRatioSelected.Text = "Local ratio:";
             // 
-            // textBoxMapSelected
+            // textBoxLocalRatioSelected
             // 
-            this.textBoxMapSelected.Margin = new System.Windows.Forms.Padding(3, 5, 3, 3);
-            this.textBoxMapSelected.Name = "textBoxMapSelected";
-            this.textBoxMapSelected.Size = new System.Drawing.Size(50, 20);
-            this.textBoxMapSelected.TabIndex = 50;
-            this.textBoxMapSelected.Text = "0.5";
+            this.textBoxLocalRatioSelected.Margin = new System.Windows.Forms.Padding(3, 5, 3, 3);
+            this.textBoxLocalRatioSelected.Name = "textBoxLocalRatioSelected";
+            this.textBoxLocalRatioSelected.Size = new System.Drawing.Size(50, 20);
+            this.textBoxLocalRatioSelected.TabIndex = 50;
+            this.textBoxLocalRatioSelected.Text = "0.5";
             // 
-            // buttonMapSelected
+            // buttonLocalRatioSelected
             // 
-            this.buttonMapSelected.AutoSize = true;
-            this.buttonMapSelected.Name = "buttonMapSelected";
-            this.buttonMapSelected.Size = new System.Drawing.Size(75, 23);
-            this.buttonMapSelected.TabIndex = 51;
-            this.buttonMapSelected.Text = "Set Local Ratio of Selected";
-            this.buttonMapSelected.UseVisualStyleBackColor = true;
+            this.buttonLocalRatioSelected.AutoSize = true;
+            this.buttonLocalRatioSelected.Name = "buttonLocalRatioSelected";
+            this.buttonLocalRatioSelected.Size = new System.Drawing.Size(75, 23);
+            this.buttonLocalRatioSelected.TabIndex = 51;
+            this.buttonLocalRatioSelected.Text = "Set Local Ratio of Selected";
+            this.buttonLocalRatioSelected.UseVisualStyleBackColor = true;
             // 
             // buttonLocalSelectedClear
             // 
@@ -1291,14 +1291,14 @@ namespace IxroTro.WebTools.Forms
             this.flowLayoutPanelReports.Controls.Add(this.labelReports);
             this.flowLayoutPanelReports.Controls.Add(this.buttonCompetition);
             this.flowLayoutPanelReports.Controls.Add(this.buttonWordList);
-            this.flowLayoutPanelReports.Controls.Add(this.buttonTop50);
+            this.flowLayoutPanelReports.Controls.Add(this.buttonPhrasesAndPositions);
             this.flowLayoutPanelReports.Controls.Add(this.buttonKWTList);
             this.flowLayoutPanelReports.Controls.Add(this.button3);
             this.flowLayoutPanelReports.Controls.Add(this.buttonPlacesCategories);
             this.flowLayoutPanelReports.Controls.Add(this.buttonShowLog);
             this.flowLayoutPanelReports.Controls.Add(this.labelResults);
             this.flowLayoutPanelReports.Controls.Add(this.buttonSuggestions);
-            this.flowLayoutPanelReports.Controls.Add(this.buttonShowDifferent);
+            this.flowLayoutPanelReports.Controls.Add(this.buttonRelatedSearches);
             this.flowLayoutPanelReports.Controls.Add(this.buttonAdvertisers);
             this.flowLayoutPanelReports.Controls.Add(this.button28);
             this.flowLayoutPanelReports.Controls.Add(this.button32);
@@ -1366,14 +1366,14 @@ namespace IxroTro.WebTools.Forms
             this.buttonWordList.Text = "Word List";
             this.buttonWordList.UseVisualStyleBackColor = true;
             // 
-            // buttonTop50
+            // buttonPhrasesAndPositions
             // 
-            this.buttonTop50.AutoSize = true;
-            this.buttonTop50.Name = "buttonTop50";
-            this.buttonTop50.Size = new System.Drawing.Size(75, 23);
-            this.buttonTop50.TabIndex = 91;
-            this.buttonTop50.Text = "Phrases and Positions";
-            this.buttonTop50.UseVisualStyleBackColor = true;
+            this.buttonPhrasesAndPositions.AutoSize = true;
+            this.buttonPhrasesAndPositions.Name = "buttonPhrasesAndPositions";
+            this.buttonPhrasesAndPositions.Size = new System.Drawing.Size(75, 23);
+            this.buttonPhrasesAndPositions.TabIndex = 91;
+            this.buttonPhrasesAndPositions.Text = "Phrases and Positions";
+            this.buttonPhrasesAndPositions.UseVisualStyleBackColor = true;
             // 
             // buttonKWTList
             // 
@@ -1428,14 +1428,14 @@ namespace IxroTro.WebTools.Forms
             this.buttonSuggestions.Text = "Suggested Searches";
             this.buttonSuggestions.UseVisualStyleBackColor = true;
             // 
-            // buttonShowDifferent
+            // buttonRelatedSearches
             // 
-            this.buttonShowDifferent.AutoSize = true;
-            this.buttonShowDifferent.Name = "buttonShowDifferent";
-            this.buttonShowDifferent.Size = new System.Drawing.Size(75, 23);
-            this.buttonShowDifferent.TabIndex = 98;
-            this.buttonShowDifferent.Text = "Related Searches";
-            this.buttonShowDifferent.UseVisualStyleBackColor = true;
+            this.buttonRelatedSearches.AutoSize = true;
+            this.buttonRelatedSearches.Name = "buttonRelatedSearches";
+            this.buttonRelatedSearches.Size = new System.Drawing.Size(75, 23);
+            this.buttonRelatedSearches.TabIndex = 98;
+            this.buttonRelatedSearches.Text = "Related Searches";
+            this.buttonRelatedSearches.UseVisualStyleBackColor = true;
             // 
             // buttonAdvertisers
             // 
@@ -2984,7 +2984,7 @@ namespace IxroTro.WebTools.Forms
             // flowLayoutPanelStatus
             // 
             this.flowLayoutPanelStatus.AutoScroll = true;
-            this.flowLayoutPanelStatus.Controls.Add(this.labelWebBrowsers);
+            this.flowLayoutPanelStatus.Controls.Add(this.labelRequests);
             this.flowLayoutPanelStatus.Controls.Add(this.buttonCalcSubset);
             this.flowLayoutPanelStatus.Controls.Add(this.labelSearchPotential);
             this.flowLayoutPanelStatus.Controls.Add(this.textBoxSearchPotential);
@@ -3003,13 +3003,13 @@ namespace IxroTro.WebTools.Forms
             this.flowLayoutPanelStatus.Size = new System.Drawing.Size(1180, 30);
             this.flowLayoutPanelStatus.TabIndex = 155;
             // 
-            // labelWebBrowsers
+            // labelRequests
             // 
-            this.labelWebBrowsers.AutoSize = true;
-            this.labelWebBrowsers.Margin = new System.Windows.Forms.Padding(6, 8, 0, 0);
-            this.labelWebBrowsers.Name = "labelWebBrowsers";
-            this.labelWebBrowsers.TabIndex = 141;
-            this.labelWebBrowsers.Text = "0 Requests";
+            this.labelRequests.AutoSize = true;
+            this.labelRequests.Margin = new System.Windows.Forms.Padding(6, 8, 0, 0);
+            this.labelRequests.Name = "labelRequests";
+            this.labelRequests.TabIndex = 141;
+            this.labelRequests.Text = "0 Requests";
             // 
             // buttonCalcSubset
             // 
@@ -3174,7 +3174,7 @@ namespace IxroTro.WebTools.Forms
             this.buttonSuperScore.Click += new System.EventHandler(this.buttonSuperScore_Click);
             this.buttonScoreSelected.Click += new System.EventHandler(this.buttonScoreSelected_Click);
             this.buttonScoreSelectedClear.Click += new System.EventHandler(this.buttonScoreSelectedClear_Click);
-            this.buttonMapSelected.Click += new System.EventHandler(this.buttonMapSelected_Click);
+            this.buttonLocalRatioSelected.Click += new System.EventHandler(this.buttonMapSelected_Click);
             this.buttonLocalSelectedClear.Click += new System.EventHandler(this.buttonLocalSelectedClear_Click);
             this.button18.Click += new System.EventHandler(this.button18_Click);
             this.button19.Click += new System.EventHandler(this.button19_Click);
@@ -3206,13 +3206,13 @@ namespace IxroTro.WebTools.Forms
             this.button25.Click += new System.EventHandler(this.button25_Click);
             this.buttonCompetition.Click += new System.EventHandler(this.buttonCompetition_Click);
             this.buttonWordList.Click += new System.EventHandler(this.buttonWordList_Click);
-            this.buttonTop50.Click += new System.EventHandler(this.buttonTop50_Click);
+            this.buttonPhrasesAndPositions.Click += new System.EventHandler(this.buttonTop50_Click);
             this.buttonKWTList.Click += new System.EventHandler(this.buttonKWTList_Click);
             this.button3.Click += new System.EventHandler(this.button3_Click);
             this.buttonPlacesCategories.Click += new System.EventHandler(this.buttonPlacesCategories_Click);
             this.buttonShowLog.Click += new System.EventHandler(this.buttonShowLog_Click);
             this.buttonSuggestions.Click += new System.EventHandler(this.buttonSuggestions_Click);
-            this.buttonShowDifferent.Click += new System.EventHandler(this.buttonShowDifferent_Click);
+            this.buttonRelatedSearches.Click += new System.EventHandler(this.buttonShowDifferent_Click);
             this.buttonAdvertisers.Click += new System.EventHandler(this.buttonAdvertisers_Click);
             this.button28.Click += new System.EventHandler(this.button28_Click);
             this.button32.Click += new System.EventHandler(this.button32_Click);
@@ -3236,7 +3236,7 @@ namespace IxroTro.WebTools.Forms
             this.buttonAdWordsExplorer2.Click += new System.EventHandler(this.buttonAdWordsExplorer2_Click);
             this.buttonWordsSelectAll.Click += new System.EventHandler(this.buttonWordsSelectAll_Click);
             this.buttonWordsClear.Click += new System.EventHandler(this.buttonWordsClear_Click);
-            this.labelWebBrowsers.Click += new System.EventHandler(this.labelWebBrowsers_Click);
+            this.labelRequests.Click += new System.EventHandler(this.labelWebBrowsers_Click);
             this.buttonCalcSubset.Click += new System.EventHandler(this.buttonCalcSubset_Click);
             this.dataGridViewPhrases.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewPhrases_CellContentClick);
             this.dataGridViewPhrases.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGridViewPhrases_CellFormatting);
@@ -3364,9 +3364,9 @@ namespace IxroTro.WebTools.Forms
         private System.Windows.Forms.NumericUpDown numericUpDownScore;
         private System.Windows.Forms.Button buttonScoreSelected;
         private System.Windows.Forms.Button buttonScoreSelectedClear;
-        private System.Windows.Forms.Label labelMapSelected;
-        private System.Windows.Forms.TextBox textBoxMapSelected;
-        private System.Windows.Forms.Button buttonMapSelected;
+        private System.Windows.Forms.Label labelLocalRatioSelected;
+        private System.Windows.Forms.TextBox textBoxLocalRatioSelected;
+        private System.Windows.Forms.Button buttonLocalRatioSelected;
         private System.Windows.Forms.Button buttonLocalSelectedClear;
         private System.Windows.Forms.Label labelNotes;
         private System.Windows.Forms.TextBox textBoxNotes;
@@ -3409,14 +3409,14 @@ namespace IxroTro.WebTools.Forms
         private System.Windows.Forms.Label labelReports;
         private System.Windows.Forms.Button buttonCompetition;
         private System.Windows.Forms.Button buttonWordList;
-        private System.Windows.Forms.Button buttonTop50;
+        private System.Windows.Forms.Button buttonPhrasesAndPositions;
         private System.Windows.Forms.Button buttonKWTList;
         private System.Windows.Forms.Button button3;
         private System.Windows.Forms.Button buttonPlacesCategories;
         private System.Windows.Forms.Button buttonShowLog;
         private System.Windows.Forms.Label labelResults;
         private System.Windows.Forms.Button buttonSuggestions;
-        private System.Windows.Forms.Button buttonShowDifferent;
+        private System.Windows.Forms.Button buttonRelatedSearches;
         private System.Windows.Forms.Button buttonAdvertisers;
         private System.Windows.Forms.Button button28;
         private System.Windows.Forms.Button button32;
@@ -3462,7 +3462,7 @@ namespace IxroTro.WebTools.Forms
         private System.Windows.Forms.Button buttonWordsSelectAll;
         private System.Windows.Forms.Button buttonWordsClear;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelStatus;
-        private System.Windows.Forms.Label labelWebBrowsers;
+        private System.Windows.Forms.Label labelRequests;
         private System.Windows.Forms.Button buttonCalcSubset;
         private System.Windows.Forms.Label labelSearchPotential;
         private System.Windows.Forms.TextBox textBoxSearchPotential;

@@ -116,16 +116,16 @@ namespace IxroTro.WebTools.Forms
 
             // Known phrases are lowercased and trimmed, but related-search titles are compared
             // exactly as returned. A title that differs only in case or padding is listed as new.
-            List<string> fposs = new List<string>();
+            List<string> knownPhrases = new List<string>();
             foreach (KeyPhrase phrase in (DataSource))
                 if (!String.IsNullOrEmpty(phrase.Phrase))
-                    fposs.Add(phrase.Phrase.ToLower().Trim());
+                    knownPhrases.Add(phrase.Phrase.ToLower().Trim());
 
             output.AppendLine("NEW TERMS");
             // Both sections are sorted by summed potential, highest first. Every title appears in
             // exactly one of the two sections.
             foreach (KeyValuePair<String, double> key in words.OrderByDescending(key => key.Value))
-                if (!fposs.Contains(key.Key))
+                if (!knownPhrases.Contains(key.Key))
                 {
                     output.AppendLine(key.Key);
                 }
@@ -133,7 +133,7 @@ namespace IxroTro.WebTools.Forms
             output.AppendLine();
             output.AppendLine("KNOWN TERMS");
             foreach (KeyValuePair<String, double> key in words.OrderByDescending(key => key.Value))
-                if (fposs.Contains(key.Key))
+                if (knownPhrases.Contains(key.Key))
                 {
                     output.AppendLine(key.Key);
                 }
@@ -211,20 +211,19 @@ namespace IxroTro.WebTools.Forms
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            Int32 toremove = 0;
+            Int32 pendingRequests = 0;
             foreach (KeyPhrase phrase in DataSource)
             {
                  // A non-null GetSearchResults_Request marks a phrase whose search request is
                  // still pending; only those are counted.
-                 WebRequestDetails error = phrase.GetSearchResults_Request;
-                 if (error != null)
-                     toremove += 1;            
+                 if (phrase.GetSearchResults_Request != null)
+                     pendingRequests += 1;            
             }
             
             // Each pending request is counted as 11 seconds, so 30 pending requests show as
             // 00:05:30 to go.
-            TimeSpan span = new TimeSpan(0, 0, 0, toremove * 11);
-            labelWebBrowsers.Text = toremove + " Requests, " + span.ToString("c") + " To Go, " + (WebRequestManager.AbortGoogle ? "Google Aborted" : "Google Running");
+            TimeSpan span = new TimeSpan(0, 0, 0, pendingRequests * 11);
+            labelRequests.Text = pendingRequests + " Requests, " + span.ToString("c") + " To Go, " + (WebRequestManager.AbortGoogle ? "Google Aborted" : "Google Running");
         }
 
         private void KeyPhraseForm_FormClosing(object sender, FormClosingEventArgs e)
@@ -481,15 +480,15 @@ namespace IxroTro.WebTools.Forms
                 output.AppendLine("    fields: fields,");
                 output.AppendLine("    reader: reader,");
                 output.AppendLine("    data: [");
-                Boolean firsti = true;
+                Boolean firstPosition = true;
                 foreach (SearchResultPosition position in phrase.Positions)
                 {
 
                     // The comma goes before every point except the first, so the data array has no
                     // trailing comma.
-                    if (firsti)
+                    if (firstPosition)
                     {
-                        firsti = false;                        
+                        firstPosition = false;                        
                     }
                     else
                         output.AppendLine(", ");

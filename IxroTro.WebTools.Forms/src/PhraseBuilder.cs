@@ -23,23 +23,23 @@ namespace IxroTro.WebTools.Forms
         {
             string joined = string.Empty;
 
-            bool containsSquareBrad = false;
+            bool containsSquareBracket = false;
             bool containsDoubleQuote = false;
 
             foreach (string part in parts)
             {
-                containsSquareBrad |= part.StartsWith("[");
+                containsSquareBracket |= part.StartsWith("[");
                 containsDoubleQuote |= part.StartsWith("\"");
 
-                string unormatedPart = part.Trim().Replace("[", string.Empty).Replace("]", string.Empty).Replace("\"", string.Empty);
+                string unformattedPart = part.Trim().Replace("[", string.Empty).Replace("]", string.Empty).Replace("\"", string.Empty);
 
-                if (!string.IsNullOrEmpty(unormatedPart))
+                if (!string.IsNullOrEmpty(unformattedPart))
                 {
-                    joined += " " + unormatedPart;
+                    joined += " " + unformattedPart;
                 }
             }
 
-            if (containsSquareBrad)
+            if (containsSquareBracket)
             {
                 joined = "[" + joined.Trim() + "]";
             }
