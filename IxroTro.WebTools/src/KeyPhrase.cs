@@ -1688,7 +1688,7 @@ namespace IxroTro.WebTools
         /// </summary>
         public void ReadXml(XmlReader reader)
         {
-            string lastSent = string.Empty;
+            string lastPhrase = string.Empty;
 
             if (reader.IsEmptyElement)
             {
@@ -1713,9 +1713,9 @@ namespace IxroTro.WebTools
                             }
                             catch (Exception ex)
                             {
-                                throw new Exception("Phrase is invalid. Last phrase: " + lastSent);
+                                throw new Exception("Phrase is invalid. Last phrase: " + lastPhrase);
                             }
-                            lastSent = Phrase;
+                            lastPhrase = Phrase;
                             break;
                         case "RankingUrl":
                             RankingUrl = reader.ReadElementContentAsString();
@@ -2007,7 +2007,7 @@ namespace IxroTro.WebTools
         /// </summary>
         public void GetSearchResults()
         {
-            string googleUrl = Container.GoogleUrl;
+            string googleHost = Container.GoogleUrl;
 
             if (string.IsNullOrEmpty(Phrase))
             {
@@ -2018,7 +2018,7 @@ namespace IxroTro.WebTools
             // last URL go into the search URL, which asks for 100 results.
             WebBrowser webBrowser = WebRequestManager.Instance.WebBrowserFactory.GetNextWebBrowser();
 
-            string url = GoogleSearch.GetURL(googleUrl, Phrase, webBrowser.UserAgent, webBrowser.LastUrl, 100, Container.CustomLocation);
+            string url = GoogleSearch.GetURL(googleHost, Phrase, webBrowser.UserAgent, webBrowser.LastUrl, 100, Container.CustomLocation);
             Status = "...";
 
             HttpWebRequest req = WebRequestManager.Instance.WebBrowserFactory.GetWebRequest(url, webBrowser);

@@ -1683,7 +1683,7 @@ namespace IxroTro.WebTools
             int enabedIndex = headers.FindIndex(text => text == "enabled");
             int phraseIndex = headers.FindIndex(text => text == "phrase");
             int notesIndex = headers.FindIndex(text => text == "notes");
-            int conversionRatingIndex = headers.FindIndex(text => text.StartsWith("conversionrate"));
+            int conversionRateIndex = headers.FindIndex(text => text.StartsWith("conversionrate"));
             int localRatioIndex = headers.FindIndex(text => text.Contains("localratio"));
 
             for (string line = reader.ReadLine(); line != null; line = reader.ReadLine())
@@ -1713,18 +1713,18 @@ namespace IxroTro.WebTools
                             p.Enabled = boolValue;
                         if (notesIndex != -1)
                             p.Notes = values[notesIndex];
-                        if (conversionRatingIndex != -1)
+                        if (conversionRateIndex != -1)
                         {
                             // A blank cell clears the stored rate, while an unparsable one leaves
                             // it unchanged.
-                            if (string.IsNullOrWhiteSpace(values[conversionRatingIndex]))
+                            if (string.IsNullOrWhiteSpace(values[conversionRateIndex]))
                             {
                                 p.ConversionRate = null;
                             }
                             else
                             {
                                 double doubleValue;
-                                if (double.TryParse(values[conversionRatingIndex], out doubleValue))
+                                if (double.TryParse(values[conversionRateIndex], out doubleValue))
                                     p.ConversionRate = doubleValue;
                             }
                         }
