@@ -717,9 +717,7 @@ namespace IxroTro.WebRequester
             if (webRequestDetails.Host.RobotsTxtStatus != RobotsTxtStatus.Requested)
             {
                 LogEvent("GetRobotsTxtResponseCallback (Not Requested) [" + webRequestDetails.RequestUri.ToString() + "]");
-                try { webRequestDetails.RobotsRequest.EndGetResponse(asyncResult).Close(); }
-                catch (WebException ex) { if (ex.Response != null) { ex.Response.Close(); } }
-                catch (Exception) { }
+                EndAndCloseLateResponse(webRequestDetails.RobotsRequest, asyncResult);
                 return;
             }
 
@@ -927,9 +925,7 @@ namespace IxroTro.WebRequester
             {
                 LogEvent("GetResponseCallback.TimedOut");
                 ProcessFailure(webRequestDetails);
-                try { webRequestDetails.Request.EndGetResponse(asyncResult).Close(); }
-                catch (WebException ex) { if (ex.Response != null) { ex.Response.Close(); } }
-                catch (Exception) { }
+                EndAndCloseLateResponse(webRequestDetails.Request, asyncResult);
                 return;
             }
 
@@ -1046,6 +1042,17 @@ namespace IxroTro.WebRequester
                     webRequestDetails.Response.Close();
                 }
             }
+        }
+
+        /// <summary>
+        /// Ends a request whose response is no longer wanted and closes that response, or the
+        /// error's response, so its connection goes back to the pool.
+        /// </summary>
+        private static void EndAndCloseLateResponse(WebRequest request, IAsyncResult asyncResult)
+        {
+            try { request.EndGetResponse(asyncResult).Close(); }
+            catch (WebException ex) { if (ex.Response != null) { ex.Response.Close(); } }
+            catch (Exception) { }
         }
 
         private void TimeoutCallback(object state, bool timedOut)

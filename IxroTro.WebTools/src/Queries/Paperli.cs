@@ -29,6 +29,8 @@ namespace IxroTro.WebTools.Queries
 
             // The whole cache is dropped once a day rather than per entry, so an entry can be
             // reused for up to a day after it was stored.
+            PaperLiPaper cachedPaper = null;
+            bool cached;
             lock (_Cache)
             {
                 if (_LastClear.AddDays(1) < DateTime.Now)
@@ -36,17 +38,12 @@ namespace IxroTro.WebTools.Queries
                     _Cache.Clear();
                     _LastClear = DateTime.Now;
                 }
+                cached = _Cache.TryGetValue(paperPath, out cachedPaper);
             }
 
             HttpWebRequest WReq;
             WebResponse WResp;
             String PageString;
-            PaperLiPaper cachedPaper = null;
-            bool cached;
-            lock (_Cache)
-            {
-                cached = _Cache.TryGetValue(paperPath, out cachedPaper);
-            }
             // A cache hit copies only the page metadata into a fresh object; articles are always
             // fetched again below, so the cached instance is never handed out or mutated.
             if (cached)
