@@ -38,6 +38,7 @@ namespace IxroTro.Tests
             public int Status = 200;
             public string ContentType = "text/xml; charset=utf-8";
             public string Body = "";
+            public Encoding Encoding = Encoding.UTF8;
             public string ExtraHeaders = "";
         }
 
@@ -119,7 +120,7 @@ namespace IxroTro.Tests
                 lock (Requests) Requests.Add(request);
 
                 var response = handler(request);
-                byte[] data = Encoding.UTF8.GetBytes(response.Body);
+                byte[] data = response.Encoding.GetBytes(response.Body);
                 Write(stream, "HTTP/1.1 " + response.Status + " X\r\nContent-Type: " + response.ContentType +
                     "\r\nContent-Length: " + data.Length + "\r\nConnection: close\r\nProxy-Connection: close\r\n" + response.ExtraHeaders + "\r\n");
                 stream.Write(data, 0, data.Length);

@@ -25,13 +25,13 @@ namespace IxroTro.WebTools
 
         public void Load(HttpWebResponse response)
         {
-            // The header encoding is passed on, but Load(string, Encoding) ignores it and always
-            // parses UTF-8.
+            // The body is decoded with the header's charset (UTF-8 when there is none); the text is
+            // then parsed as UTF-8 by Load(string, Encoding).
             var encoding = WebRequestUtilities.GetHeaderEncoding(response);
             string html;
             using (var responseStream = response.GetResponseStream())
             {
-                using (var streamReader = new StreamReader(responseStream))
+                using (var streamReader = new StreamReader(responseStream, encoding ?? Encoding.UTF8))
                 {
                     html = streamReader.ReadToEnd();
                 }
@@ -140,13 +140,29 @@ namespace IxroTro.WebTools
                         }
                         else
                         {
-                            // CreateElement throws XmlException on names that are not valid XML,
-                            // and that exception escapes Load.
-                            XmlElement element = doc.CreateElement(chunk.sTag);
+                            // A tag or attribute name that is not a valid XML name is listed in
+                            // errors and left out; the tag's content goes on into this node.
+                            XmlElement element;
+                            try
+                            {
+                                element = doc.CreateElement(chunk.sTag);
+                            }
+                            catch (XmlException)
+                            {
+                                errors.Add("Invalid tag name: <" + chunk.sTag + ">");
+                                break;
+                            }
 
                             foreach (String key in chunk.oParams.Keys)
                             {
-                                element.SetAttribute(key, chunk.oParams[key].ToString());
+                                try
+                                {
+                                    element.SetAttribute(key, chunk.oParams[key].ToString());
+                                }
+                                catch (XmlException)
+                                {
+                                    errors.Add("Invalid attribute name: " + key + " in <" + chunk.sTag + ">");
+                                }
                             }
 
                             node.AppendChild(element);
@@ -169,7 +185,14 @@ namespace IxroTro.WebTools
                         if (node.Name != chunk.sTag)
                         {
                             errors.Add("Tag MISSMATCH: got <" + chunk.sTag + "> and expected <" + node.Name + ">");
-                            return chunk.sTag;
+                            // A close tag that no open element matches is skipped, and this node
+                            // goes on; otherwise the open elements unwind to the one it closes.
+                            for (XmlNode open = node.ParentNode; open != null; open = open.ParentNode)
+                            {
+                                if (open.Name == chunk.sTag)
+                                    return chunk.sTag;
+                            }
+                            break;
                         }
                         return null;
 
@@ -181,7 +204,14 @@ namespace IxroTro.WebTools
                         XmlElement script = doc.CreateElement(chunk.sTag);
                         foreach (String key in chunk.oParams.Keys)
                         {
-                            script.SetAttribute(key, chunk.oParams[key].ToString());
+                            try
+                            {
+                                script.SetAttribute(key, chunk.oParams[key].ToString());
+                            }
+                            catch (XmlException)
+                            {
+                                errors.Add("Invalid attribute name: " + key + " in <" + chunk.sTag + ">");
+                            }
                         }
                         XmlCDataSection cdata = doc.CreateCDataSection(chunk.oHTML);
                         script.AppendChild(cdata);
