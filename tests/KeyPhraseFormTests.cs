@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using IxroTro.WebRequester;
 using IxroTro.WebTools;
 using IxroTro.WebTools.Forms;
+using IxroTro.WebTools.HtmlParsers;
 using Xunit;
 using static IxroTro.Tests.FormDriver;
 
@@ -167,6 +168,25 @@ namespace IxroTro.Tests
 
             DataGridViewRow row = Field<DataGridView>(_Form, "dataGridViewPhrases").Rows.Cast<DataGridViewRow>().Single();
             Assert.Equal("accessory", row.Cells["notesDataGridViewTextBoxColumn"].Value);
+        }
+
+        [Fact]
+        public void SelectedPhrases_AdvertisersAndLocalRatio_PassOverWhatIsNotUsable()
+        {
+            OpenProject();
+            _Form.Collection.FindByPhrase("blue widgets").SearchResult = GoogleSearchResultParser.Parse(
+                "<a id=\"pa1\" href=\"/aclk?adurl=http://ads.test/shop\">Widgets</a> <a id=\"pa2\" href=\"/aclk?adurl=http://bad.test:80x/\">Bad</a>");
+            Press(_Form, "buttonSelectAll");
+
+            Press(_Form, "buttonAdvertisers");
+            Field<TextBox>(_Form, "textBoxLocalRatioSelected").Text = "half";
+            Press(_Form, "buttonLocalRatioSelected");
+
+            Assert.Equal(new[] { "ADVERTISERS", "ads.test" }, Field<TextBox>(_Form, "textBoxWords").Lines.Where(l => l.Length > 0));
+            Assert.All(_Form.Collection, p => Assert.Null(p.LocalRatio));
+            Field<TextBox>(_Form, "textBoxLocalRatioSelected").Text = "0.5";
+            Press(_Form, "buttonLocalRatioSelected");
+            Assert.All(_Form.Collection, p => Assert.Equal(0.5, p.LocalRatio));
         }
 
         [Fact]

@@ -254,9 +254,10 @@ namespace IxroTro.WebTools.Forms
 
 		private void buttonMapSelected_Click(object sender,EventArgs e)
 			{
-			// Parse uses the current culture and throws on text that is not a number; nothing here
-			// catches it, and no phrase is changed before the throw.
-			var ratio = Double.Parse(textBoxLocalRatioSelected.Text);
+			// The ratio is read in the current culture; text that is not a number changes no phrase.
+			double ratio;
+			if (!Double.TryParse(textBoxLocalRatioSelected.Text, out ratio))
+				return;
 			foreach(var k in GetSelectedPhrases())
 				{
 				k.LocalRatio = ratio; 
@@ -326,10 +327,10 @@ namespace IxroTro.WebTools.Forms
 					{
 					foreach ( var r in k.SearchResult.ResultItems )
 						{
-						if ( r.Type == HtmlParsers.GoogleSearchResultItemType.Advert && r.DomainUrl.StartsWith( "http" ) && r.DomainUrl != "http://" && r.DomainUrl != "https://" )
+						// DomainHost is null for an advert without an absolute http or https address.
+						if ( r.Type == HtmlParsers.GoogleSearchResultItemType.Advert && r.DomainHost != null )
 							{
-							var domainURI = new Uri(r.DomainUrl);
-							var domain = domainURI.Host;
+							var domain = r.DomainHost;
 							// The cost per click falls back to competition times 5, then to 1.
 							// With no CPC and a competition of 0.4, cpc = 2.
 							var cpc = 1d;
