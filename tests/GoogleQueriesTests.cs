@@ -148,6 +148,8 @@ namespace IxroTro.Tests
             Assert.Equal(3, results.GetPositionRank(new List<string> { "mysite.test" }, out found));
             Assert.Equal("http://www.mysite.test/blue-widgets", found.DomainUrl);
             Assert.Null(results.GetPositionRank(new List<string> { "elsewhere.test" }, out found));
+            var types = (GoogleSearchResultItemType[])Enum.GetValues(typeof(GoogleSearchResultItemType));
+            Assert.Equal(types.Length, types.Select(t => new GoogleSearchResultItem(0, t, 1).Code).Distinct().Count());
         }
 
         [Fact]

@@ -44,7 +44,7 @@ namespace IxroTro.WebTools.HtmlParsers
 
         /// <summary>
         /// Single-letter code, taken from the first letter of the type name except where names
-        /// share a letter. Any new type whose name starts with D or T will clash.
+        /// share a letter, so each type has its own code.
         /// </summary>
         public char Code
         {
@@ -56,6 +56,12 @@ namespace IxroTro.WebTools.HtmlParsers
                         return 'D';
                     case GoogleSearchResultItemType.Rating:
                         return 'T';
+                    case GoogleSearchResultItemType.More:
+                        return 'E';
+                    case GoogleSearchResultItemType.Shopping:
+                        return 'H';
+                    case GoogleSearchResultItemType.Author:
+                        return 'U';
                     default:
                         return Type.ToString()[0];
                 }
