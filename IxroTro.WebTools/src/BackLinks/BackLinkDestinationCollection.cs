@@ -45,18 +45,18 @@ namespace IxroTro.WebTools.BackLinks
         /// <returns>Null if not found, instance of BackLinkDestination if found</returns>
         public BackLinkDestination Find(string url)
         {
-            if (_SearchIndex == null)
-            {
-                _SearchIndex = new Dictionary<string, BackLinkDestination>();
-                foreach (BackLinkDestination item in this)
-                {
-                    // Dictionary.Add throws on a repeated URL, so the list must never hold two
-                    // destinations with the same URL once the index is built.
-                    _SearchIndex.Add(item.URL, item);
-                }
-            }
             using (TimedLock listLock = TimedLock.Lock(_ListLock))
             {
+                if (_SearchIndex == null)
+                {
+                    _SearchIndex = new Dictionary<string, BackLinkDestination>();
+                    foreach (BackLinkDestination item in this)
+                    {
+                        // Dictionary.Add throws on a repeated URL, so the list must never hold two
+                        // destinations with the same URL once the index is built.
+                        _SearchIndex.Add(item.URL, item);
+                    }
+                }
                 BackLinkDestination result;
                 // Matching is exact and case-sensitive, so two URLs that differ only in case or a
                 // trailing slash are separate destinations.

@@ -189,27 +189,27 @@ namespace IxroTro.WebTools.BackLinks
 
         public BackLinkDomain Find(String name)
         {
-            // Imports add many pages from one domain in a row, so the last hit is checked before
-            // the dictionary; Reset clears it so it cannot return a domain from a cleared list.
-            if (name == _LastBackLinkDomainName)
-            {
-                return _LastBackLinkDomain;
-            }
-
-            // The index is built on first use from the current list; after that AddSynced keeps it
-            // in step, so every add must go through AddSynced or lookups will miss the domain.
-            if (_SearchIndex == null)
-            {
-                _SearchIndex = new Dictionary<string, BackLinkDomain>();
-                foreach (BackLinkDomain backLinkDomain in this)
-                {
-                    _SearchIndex.Add(backLinkDomain.Name, backLinkDomain);
-                }
-            }
-
             BackLinkDomain backLinkDomainFound;
             using (TimedLock lok = TimedLock.Lock(this._ListLock))
             {
+                // Imports add many pages from one domain in a row, so the last hit is checked before
+                // the dictionary; Reset clears it so it cannot return a domain from a cleared list.
+                if (name == _LastBackLinkDomainName)
+                {
+                    return _LastBackLinkDomain;
+                }
+
+                // The index is built on first use from the current list; after that AddSynced keeps
+                // it in step, so every add must go through AddSynced or lookups will miss the domain.
+                if (_SearchIndex == null)
+                {
+                    _SearchIndex = new Dictionary<string, BackLinkDomain>();
+                    foreach (BackLinkDomain backLinkDomain in this)
+                    {
+                        _SearchIndex.Add(backLinkDomain.Name, backLinkDomain);
+                    }
+                }
+
                 if (_SearchIndex.TryGetValue(name, out backLinkDomainFound))
                 {
                     _LastBackLinkDomainName = name;
